@@ -212,10 +212,14 @@ def load_hosts():
     for name in sorted(os.listdir(os.path.join(HERE, "hosts"))):
         if name.endswith(".py"):
             module = importlib.import_module(name[:-3])
-            for host in getattr(module, "HOSTS", []):
-                service = module.Service(host, accounts.get(host, []), dict(apps.get(host, [])))
+            # An entry is a host name, or a tuple of host names that share one service's state
+            # (its accounts and applications are those of the first).
+            for names in getattr(module, "HOSTS", []):
+                names = names if isinstance(names, tuple) else (names,)
+                service = module.Service(names[0], accounts.get(names[0], []), dict(apps.get(names[0], [])))
                 service.lock = threading.RLock()
-                hosts[host] = service
+                for host in names:
+                    hosts[host] = service
     return hosts
 
 
