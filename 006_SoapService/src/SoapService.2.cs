@@ -32,13 +32,13 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     private void OnComments_GetCommentsOperationCompleted(object arg) {
         // When y is null the finished call's results, error and cancel flag are dropped, and
         // nothing else observes them.
-        if ((this.y != null)) {
+        if ((this.Comments_GetCommentsCompleted != null)) {
             // InvokeAsync always posts an InvokeCompletedEventArgs to this callback, so the cast
             // holds for every callback raised by the calls above.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results stays null when the call failed or was cancelled, so readers of the wrapped
             // args must check Error and Cancelled first.
-            this.y(this, new Comments_GetCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_GetCommentsCompleted(this, new Comments_GetCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -116,9 +116,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_GetAllCommentsOperationCompleted(object arg) {
         // When z is null the completion is silently discarded.
-        if ((this.z != null)) {
+        if ((this.Comments_GetAllCommentsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.z(this, new Comments_GetAllCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_GetAllCommentsCompleted(this, new Comments_GetAllCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -174,9 +174,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_AddMemberCommentOperationCompleted(object arg) {
         // When aa is null the outcome of the add, including any fault, is discarded.
-        if ((this.aa != null)) {
+        if ((this.Comments_AddMemberCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.aa(this, new Comments_AddMemberCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_AddMemberCommentCompleted(this, new Comments_AddMemberCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -240,9 +240,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_AddAnonymousCommentOperationCompleted(object arg) {
         // When ab is null the result of the anonymous add is never observed.
-        if ((this.ab != null)) {
+        if ((this.Comments_AddAnonymousCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ab(this, new Comments_AddAnonymousCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_AddAnonymousCommentCompleted(this, new Comments_AddAnonymousCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -294,11 +294,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_DeleteCommentOperationCompleted(object arg) {
         // When ac is null a failed delete goes unnoticed.
-        if ((this.ac != null)) {
+        if ((this.Comments_DeleteCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // No Results are passed on, since the delete returns nothing. The plain
             // AsyncCompletedEventArgs carries only the error, the cancel flag and the user state.
-            this.ac(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_DeleteCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -342,9 +342,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_AcceptCommentsForDisplayOperationCompleted(object arg) {
         // When ad is null the outcome of the accept call is dropped.
-        if ((this.ad != null)) {
+        if ((this.Comments_AcceptCommentsForDisplayCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ad(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_AcceptCommentsForDisplayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -388,9 +388,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnComments_RejectCommentsForDisplayOperationCompleted(object arg) {
         // When ae is null the outcome of the reject call is dropped.
-        if ((this.ae != null)) {
+        if ((this.Comments_RejectCommentsForDisplayCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ae(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Comments_RejectCommentsForDisplayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -428,9 +428,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnCommon_GetPrivacyOptionsOperationCompleted(object arg) {
         // When af is null the privacy options fetched by the async call are lost.
-        if ((this.af != null)) {
+        if ((this.Common_GetPrivacyOptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.af(this, new Common_GetPrivacyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Common_GetPrivacyOptionsCompleted(this, new Common_GetPrivacyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -471,9 +471,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnTest_EchoOperationCompleted(object arg) {
         // When ag is null the echo result is dropped.
-        if ((this.ag != null)) {
+        if ((this.Test_EchoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ag(this, new Test_EchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Test_EchoCompleted(this, new Test_EchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -517,9 +517,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnTest_SecureEchoOperationCompleted(object arg) {
         // When ah is null the result of the secure echo is dropped.
-        if ((this.ah != null)) {
+        if ((this.Test_SecureEchoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ah(this, new Test_SecureEchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Test_SecureEchoCompleted(this, new Test_SecureEchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -560,9 +560,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
 
     private void OnTest_ErrorOperationCompleted(object arg) {
         // When ai is null any error reported by the async call is discarded without notice.
-        if ((this.ai != null)) {
+        if ((this.Test_ErrorCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ai(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Test_ErrorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

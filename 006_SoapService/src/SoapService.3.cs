@@ -38,12 +38,12 @@
         /// that includes any error the call raised.
         /// </summary>
         private void OnFriend_RenameGroupOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.Friend_RenameGroupCompleted != null)) {
                 // The base class always hands this callback an InvokeCompletedEventArgs, so the
                 // cast holds. This operation returns no value, so only the error, the cancel flag
                 // and the user state are passed on.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_RenameGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@
         /// When be is null the outcome, including any error, is dropped.
         /// </summary>
         private void OnFriend_SetDefaultGroupOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.Friend_SetDefaultGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_SetDefaultGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@
         /// When bf is null the outcome is discarded, and errors with it.
         /// </summary>
         private void OnFriend_DeleteGroupOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.Friend_DeleteGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_DeleteGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +217,9 @@
         /// When bg is null the outcome, including any error, is dropped.
         /// </summary>
         private void OnFriend_EditFriendOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.Friend_EditFriendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_EditFriendCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@
         /// When bh is null the outcome is discarded.
         /// </summary>
         private void OnFriend_DeleteFriendsOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.Friend_DeleteFriendsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_DeleteFriendsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,9 +331,9 @@
         /// When bi is null the outcome is dropped.
         /// </summary>
         private void OnFriend_InviteFriendsOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.Friend_InviteFriendsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_InviteFriendsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@
         /// When bj is null the outcome is dropped.
         /// </summary>
         private void OnFriend_InviteMembersOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.Friend_InviteMembersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_InviteMembersCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,11 +454,11 @@
         /// When bk is null, both the result and any error are dropped.
         /// </summary>
         private void OnFriend_GetInvitationsOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.Friend_GetInvitationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this one forwards invokeArgs.Results, so that the
                 // event args can expose the returned node.
-                this.bk(this, new Friend_GetInvitationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_GetInvitationsCompleted(this, new Friend_GetInvitationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@
         /// When bl is null the outcome is dropped.
         /// </summary>
         private void OnFriend_RespondToInvitationOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.Friend_RespondToInvitationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_RespondToInvitationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@
         /// When bm is null the outcome is dropped.
         /// </summary>
         private void OnFriend_CancelSentInvitationOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.Friend_CancelSentInvitationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_CancelSentInvitationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -632,10 +632,10 @@
         /// When bn is null, both the result and any error are dropped.
         /// </summary>
         private void OnFriend_GetGreetingsOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.Friend_GetGreetingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded so that the event args can expose the returned node.
-                this.bn(this, new Friend_GetGreetingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Friend_GetGreetingsCompleted(this, new Friend_GetGreetingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,14 +34,14 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// error, is dropped without notice.
     /// </summary>
     private void OnFriend_MarkGreetingsAsProcessedOperationCompleted(object arg) {
-        if ((this.bo != null)) {
+        if ((this.Friend_MarkGreetingsAsProcessedCompleted != null)) {
             // The cast holds because InvokeAsync passes an InvokeCompletedEventArgs to the
             // completion callback. A failed call reaches this point with Error set, and the
             // failure is not thrown here.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // This operation returns no value, so only the error, the cancel flag and the user
             // state are passed on. Results are not read.
-            this.bo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_MarkGreetingsAsProcessedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -106,9 +106,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// Raises bp only when a handler is set. Otherwise the outcome of the call is lost.
     /// </summary>
     private void OnFriend_CancelSentGreetingsOperationCompleted(object arg) {
-        if ((this.bp != null)) {
+        if ((this.Friend_CancelSentGreetingsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_CancelSentGreetingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -159,11 +159,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// stored error rather than return data.
     /// </summary>
     private void OnFriend_GetBlockedMembersOperationCompleted(object arg) {
-        if ((this.bq != null)) {
+        if ((this.Friend_GetBlockedMembersCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Friend_GetBlockedMembersCompletedEventArgs is built from the raw results array, so
             // the handler in bq gets the result without a cast of its own.
-            this.bq(this, new Friend_GetBlockedMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_GetBlockedMembersCompleted(this, new Friend_GetBlockedMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -201,9 +201,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnFriend_AddMemberBlocksOperationCompleted(object arg) {
-        if ((this.br != null)) {
+        if ((this.Friend_AddMemberBlocksCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_AddMemberBlocksCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -241,9 +241,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnFriend_DeleteMemberBlocksOperationCompleted(object arg) {
-        if ((this.bs != null)) {
+        if ((this.Friend_DeleteMemberBlocksCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_DeleteMemberBlocksCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -281,9 +281,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnFriend_SendGreetingsOperationCompleted(object arg) {
-        if ((this.bt != null)) {
+        if ((this.Friend_SendGreetingsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_SendGreetingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -331,11 +331,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnFriend_GetRelationshipOperationCompleted(object arg) {
-        if ((this.bu != null)) {
+        if ((this.Friend_GetRelationshipCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // This completion handler passes the results on, like the other methods that return a
             // value. The string can be read from Friend_GetRelationshipCompletedEventArgs.
-            this.bu(this, new Friend_GetRelationshipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Friend_GetRelationshipCompleted(this, new Friend_GetRelationshipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -381,9 +381,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnLicense_GetLicenseOperationCompleted(object arg) {
-        if ((this.bv != null)) {
+        if ((this.License_GetLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bv(this, new License_GetLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.License_GetLicenseCompleted(this, new License_GetLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -429,9 +429,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnLicense_UpdateLicenseOperationCompleted(object arg) {
-        if ((this.bw != null)) {
+        if ((this.License_UpdateLicenseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.License_UpdateLicenseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -474,9 +474,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnLicense_UpdateLicenseForTypeOperationCompleted(object arg) {
-        if ((this.bx != null)) {
+        if ((this.License_UpdateLicenseForTypeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.License_UpdateLicenseForTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -513,9 +513,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     private void OnLicense_GetSupportedLicensesOperationCompleted(object arg) {
         // The handler field for this operation is bz, not the next name after bx. Each completion
         // method raises its own field, so the names need not follow in order.
-        if ((this.bz != null)) {
+        if ((this.License_GetSupportedLicensesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bz(this, new License_GetSupportedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.License_GetSupportedLicensesCompleted(this, new License_GetSupportedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -555,9 +555,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     private void OnPhotos_DeletePhotosOperationCompleted(object arg) {
         // The outcome of the deletion is only passed on when ca holds a handler. Otherwise even a
         // failure goes unnoticed by the caller.
-        if ((this.ca != null)) {
+        if ((this.Photos_DeletePhotosCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ca(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Photos_DeletePhotosCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -14,9 +14,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// instead of being thrown here.
     /// </summary>
     private void OnSlideshows_CreateNewSlideshowWithDefaultOptionsOperationCompleted(object arg) {
-        if ((this.ck != null)) {
+        if ((this.Slideshows_CreateNewSlideshowWithDefaultOptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ck(this, new Slideshows_CreateNewSlideshowWithDefaultOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_CreateNewSlideshowWithDefaultOptionsCompleted(this, new Slideshows_CreateNewSlideshowWithDefaultOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -101,9 +101,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// When the null check fails, the result is dropped without any error.
     /// </summary>
     private void OnSlideshows_GetPhotosForSlideshowOperationCompleted(object arg) {
-        if ((this.cl != null)) {
+        if ((this.Slideshows_GetPhotosForSlideshowCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cl(this, new Slideshows_GetPhotosForSlideshowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_GetPhotosForSlideshowCompleted(this, new Slideshows_GetPhotosForSlideshowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -162,9 +162,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// The completion method runs on the synchronization context captured when the call started.
     /// </summary>
     private void OnSlideshows_GetSlideshowOptionsOperationCompleted(object arg) {
-        if ((this.cm != null)) {
+        if ((this.Slideshows_GetSlideshowOptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cm(this, new Slideshows_GetSlideshowOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_GetSlideshowOptionsCompleted(this, new Slideshows_GetSlideshowOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -233,9 +233,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// The Results array is handed to the typed completion args, which expose the returned node.
     /// </summary>
     private void OnSlideshows_GetMemberSlideshowsOperationCompleted(object arg) {
-        if ((this.cn != null)) {
+        if ((this.Slideshows_GetMemberSlideshowsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cn(this, new Slideshows_GetMemberSlideshowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_GetMemberSlideshowsCompleted(this, new Slideshows_GetMemberSlideshowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -300,9 +300,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// The reply is wrapped in typed args for the event subscriber.
     /// </summary>
     private void OnSlideshows_GetSlideshowDetailsOperationCompleted(object arg) {
-        if ((this.co != null)) {
+        if ((this.Slideshows_GetSlideshowDetailsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.co(this, new Slideshows_GetSlideshowDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_GetSlideshowDetailsCompleted(this, new Slideshows_GetSlideshowDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -354,9 +354,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// Cancelled and UserState.
     /// </summary>
     private void OnSlideshows_DeleteSlideshowBookmarkOperationCompleted(object arg) {
-        if ((this.cp != null)) {
+        if ((this.Slideshows_DeleteSlideshowBookmarkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_DeleteSlideshowBookmarkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -405,9 +405,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// A void operation completes with AsyncCompletedEventArgs and carries no Results.
     /// </summary>
     private void OnSlideshows_AddSlideshowBookmarkOperationCompleted(object arg) {
-        if ((this.cq != null)) {
+        if ((this.Slideshows_AddSlideshowBookmarkCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_AddSlideshowBookmarkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -485,9 +485,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// The completion args carry no result because the operation returns nothing.
     /// </summary>
     private void OnSlideshows_SaveSlideshowOptionsOperationCompleted(object arg) {
-        if ((this.cr != null)) {
+        if ((this.Slideshows_SaveSlideshowOptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Slideshows_SaveSlideshowOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -537,9 +537,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnPhotos_AddPhotoToCartOperationCompleted(object arg) {
-        if ((this.cs != null)) {
+        if ((this.Photos_AddPhotoToCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cs(this, new Photos_AddPhotoToCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Photos_AddPhotoToCartCompleted(this, new Photos_AddPhotoToCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -591,9 +591,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// The Results array is passed on so that the typed args can expose the returned node.
     /// </summary>
     private void OnPhotos_RemovePhotoFromCartOperationCompleted(object arg) {
-        if ((this.ct != null)) {
+        if ((this.Photos_RemovePhotoFromCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ct(this, new Photos_RemovePhotoFromCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Photos_RemovePhotoFromCartCompleted(this, new Photos_RemovePhotoFromCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

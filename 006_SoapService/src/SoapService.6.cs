@@ -58,11 +58,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     private void OnPhotos_AddSlideshowToCartOperationCompleted(object arg) {
         // When cu is null the completion is dropped, so the result and any error of this call are
         // not reported anywhere.
-        if ((this.cu != null)) {
+        if ((this.Photos_AddSlideshowToCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error, Cancelled and UserState are passed through unchanged. Reading the
             // result from the args when Error is set is left to the args type.
-            this.cu(this, new Photos_AddSlideshowToCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Photos_AddSlideshowToCartCompleted(this, new Photos_AddSlideshowToCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -117,9 +117,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnPhotos_GetCartOperationCompleted(object arg) {
         // When cv is null the completion, including any error, is silently discarded.
-        if ((this.cv != null)) {
+        if ((this.Photos_GetCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cv(this, new Photos_GetCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Photos_GetCartCompleted(this, new Photos_GetCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -170,9 +170,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_GetProfilesOperationCompleted(object arg) {
         // When cw is null the completion is discarded.
-        if ((this.cw != null)) {
+        if ((this.Profile_GetProfilesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cw(this, new Profile_GetProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_GetProfilesCompleted(this, new Profile_GetProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -228,9 +228,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_EditProfileOperationCompleted(object arg) {
         // When cx is null the completion is discarded.
-        if ((this.cx != null)) {
+        if ((this.Profile_EditProfileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cx(this, new Profile_EditProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_EditProfileCompleted(this, new Profile_EditProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -280,9 +280,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_GetMemberBlockOperationCompleted(object arg) {
         // When cy is null the completion is discarded.
-        if ((this.cy != null)) {
+        if ((this.Profile_GetMemberBlockCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cy(this, new Profile_GetMemberBlockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_GetMemberBlockCompleted(this, new Profile_GetMemberBlockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -331,11 +331,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_EditMemberBlockOperationCompleted(object arg) {
         // When cz is null the completion is discarded.
-        if ((this.cz != null)) {
+        if ((this.Profile_EditMemberBlockCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // A plain AsyncCompletedEventArgs is used because a void operation has no Results to
             // carry, only Error, Cancelled and UserState.
-            this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_EditMemberBlockCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -384,9 +384,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_GetMemberIDOperationCompleted(object arg) {
         // When da is null the completion is discarded.
-        if ((this.da != null)) {
+        if ((this.Profile_GetMemberIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.da(this, new Profile_GetMemberIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_GetMemberIDCompleted(this, new Profile_GetMemberIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -433,9 +433,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnProfile_GetUsernameOperationCompleted(object arg) {
         // When db is null the completion is discarded.
-        if ((this.db != null)) {
+        if ((this.Profile_GetUsernameCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.db(this, new Profile_GetUsernameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Profile_GetUsernameCompleted(this, new Profile_GetUsernameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -489,9 +489,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnRating_GetRatingOperationCompleted(object arg) {
         // When dc is null the completion is discarded.
-        if ((this.dc != null)) {
+        if ((this.Rating_GetRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dc(this, new Rating_GetRatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Rating_GetRatingCompleted(this, new Rating_GetRatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -545,11 +545,11 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnRating_AddMemberRatingOperationCompleted(object arg) {
         // When dd is null the completion is discarded.
-        if ((this.dd != null)) {
+        if ((this.Rating_AddMemberRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // This is a void operation, so there are no Results and only the base completion args
             // are passed.
-            this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Rating_AddMemberRatingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -600,10 +600,10 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnRating_AddAnonymousRatingOperationCompleted(object arg) {
         // When de is null the completion is discarded.
-        if ((this.de != null)) {
+        if ((this.Rating_AddAnonymousRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Void operation: only Error, Cancelled and UserState are reported.
-            this.de(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Rating_AddAnonymousRatingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -1,15 +1,11 @@
 #pragma warning disable 1591
 
-[System.Web.Services.WebServiceBinding(Name = @"SoapServiceSoap", Namespace = @"http://api.faces.com/rev2/soap/")]
-[System.CodeDom.Compiler.GeneratedCodeAttribute(@"wsdl", @"2.0.50727.42")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute(@"code")]
 public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     private void OnTags_AddTagsOperationCompleted(object arg) {
-        if ((this.df != null)) {
+        if ((this.Tags_AddTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.df(this, new Tags_AddTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_AddTagsCompleted(this, new Tags_AddTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -61,9 +57,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_GetTagsOperationCompleted(object arg) {
-        if ((this.dg != null)) {
+        if ((this.Tags_GetTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dg(this, new Tags_GetTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_GetTagsCompleted(this, new Tags_GetTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -112,9 +108,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_DeleteTagsOperationCompleted(object arg) {
-        if ((this.dh != null)) {
+        if ((this.Tags_DeleteTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_DeleteTagsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -169,9 +165,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_EditTagsOperationCompleted(object arg) {
-        if ((this.di != null)) {
+        if ((this.Tags_EditTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.di(this, new Tags_EditTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_EditTagsCompleted(this, new Tags_EditTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -223,9 +219,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_SaveTagsOperationCompleted(object arg) {
-        if ((this.dj != null)) {
+        if ((this.Tags_SaveTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dj(this, new Tags_SaveTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_SaveTagsCompleted(this, new Tags_SaveTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -271,9 +267,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_DeleteAllObjectTagsOperationCompleted(object arg) {
-        if ((this.dk != null)) {
+        if ((this.Tags_DeleteAllObjectTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_DeleteAllObjectTagsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -316,9 +312,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_DeleteAllObjectTypeTagsOperationCompleted(object arg) {
-        if ((this.dl != null)) {
+        if ((this.Tags_DeleteAllObjectTypeTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_DeleteAllObjectTypeTagsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -367,9 +363,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_GetTagUsageOperationCompleted(object arg) {
-        if ((this.dm != null)) {
+        if ((this.Tags_GetTagUsageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dm(this, new Tags_GetTagUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_GetTagUsageCompleted(this, new Tags_GetTagUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -427,9 +423,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_GetActiveTagsOperationCompleted(object arg) {
-        if ((this.dn != null)) {
+        if ((this.Tags_GetActiveTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dn(this, new Tags_GetActiveTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_GetActiveTagsCompleted(this, new Tags_GetActiveTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -487,9 +483,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTags_GetPopularTagsOperationCompleted(object arg) {
-        if ((this.dp != null)) {
+        if ((this.Tags_GetPopularTagsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dp(this, new Tags_GetPopularTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.Tags_GetPopularTagsCompleted(this, new Tags_GetPopularTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

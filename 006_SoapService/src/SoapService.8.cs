@@ -29,12 +29,12 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
         // The completion is delivered only when ek is set at the moment the call finishes.
         // Otherwise the result is dropped, and so is any Error or cancellation it carried, with
         // nothing thrown.
-        if ((this.ek != null)) {
+        if ((this.GeoSearch_GetFirstPageCompleted != null)) {
             // InvokeAsync always hands this callback InvokeCompletedEventArgs, so the cast holds.
             // Results is the raw object array, and the typed event args pick the return value out
             // of it.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ek(this, new GeoSearch_GetFirstPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetFirstPageCompleted(this, new GeoSearch_GetFirstPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -104,9 +104,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetOtherPageOperationCompleted(object arg) {
         // When el is null the completion is discarded, along with any error.
-        if ((this.el != null)) {
+        if ((this.GeoSearch_GetOtherPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.el(this, new GeoSearch_GetOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetOtherPageCompleted(this, new GeoSearch_GetOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -165,9 +165,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetProximityFirstPageOperationCompleted(object arg) {
         // When em is null the completion is discarded, along with any error.
-        if ((this.em != null)) {
+        if ((this.GeoSearch_GetProximityFirstPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.em(this, new GeoSearch_GetProximityFirstPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetProximityFirstPageCompleted(this, new GeoSearch_GetProximityFirstPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -232,9 +232,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetProximityOtherPageOperationCompleted(object arg) {
         // When en is null the completion is discarded, along with any error.
-        if ((this.en != null)) {
+        if ((this.GeoSearch_GetProximityOtherPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.en(this, new GeoSearch_GetProximityOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetProximityOtherPageCompleted(this, new GeoSearch_GetProximityOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -291,9 +291,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetSearchResultDetailOperationCompleted(object arg) {
         // When eo is null the completion is discarded, along with any error.
-        if ((this.eo != null)) {
+        if ((this.GeoSearch_GetSearchResultDetailCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eo(this, new GeoSearch_GetSearchResultDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetSearchResultDetailCompleted(this, new GeoSearch_GetSearchResultDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -349,9 +349,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetDistanceBetweenPointsOperationCompleted(object arg) {
         // When ep is null the completion is discarded, along with any error.
-        if ((this.ep != null)) {
+        if ((this.GeoSearch_GetDistanceBetweenPointsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ep(this, new GeoSearch_GetDistanceBetweenPointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetDistanceBetweenPointsCompleted(this, new GeoSearch_GetDistanceBetweenPointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -404,9 +404,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoSearch_GetClosestPlaceOperationCompleted(object arg) {
         // When eq is null the completion is discarded, along with any error.
-        if ((this.eq != null)) {
+        if ((this.GeoSearch_GetClosestPlaceCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eq(this, new GeoSearch_GetClosestPlaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoSearch_GetClosestPlaceCompleted(this, new GeoSearch_GetClosestPlaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -471,9 +471,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoTag_SetPhotoGeoTagOperationCompleted(object arg) {
         // When er is null the completion is discarded, along with any error.
-        if ((this.er != null)) {
+        if ((this.GeoTag_SetPhotoGeoTagCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.er(this, new GeoTag_SetPhotoGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoTag_SetPhotoGeoTagCompleted(this, new GeoTag_SetPhotoGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -560,9 +560,9 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     private void OnGeoTag_SetPhotoGeoTagAndOriginOperationCompleted(object arg) {
         // When es is null the completion is discarded, along with any error.
-        if ((this.es != null)) {
+        if ((this.GeoTag_SetPhotoGeoTagAndOriginCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.es(this, new GeoTag_SetPhotoGeoTagAndOriginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GeoTag_SetPhotoGeoTagAndOriginCompleted(this, new GeoTag_SetPhotoGeoTagAndOriginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

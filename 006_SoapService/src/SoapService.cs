@@ -80,11 +80,11 @@
         private void OnBlog_GetPostsOperationCompleted(object arg) {
             // Checked on every completion rather than when the call starts, so a handler attached
             // after the call began still receives it.
-            if ((this.o != null)) {
+            if ((this.Blog_GetPostsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through as received. When
                 // Error is set, the wrapped result must not be read.
-                this.o(this, new Blog_GetPostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_GetPostsCompleted(this, new Blog_GetPostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@
         /// discarded.
         /// </summary>
         private void OnBlog_GetPostsInMonthOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.Blog_GetPostsInMonthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new Blog_GetPostsInMonthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_GetPostsInMonthCompleted(this, new Blog_GetPostsInMonthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +202,9 @@
         /// arguments.
         /// </summary>
         private void OnBlog_GetPostsDatesOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.Blog_GetPostsDatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new Blog_GetPostsDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_GetPostsDatesCompleted(this, new Blog_GetPostsDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@
         /// Same completion pattern. The int result travels inside the event arguments.
         /// </summary>
         private void OnBlog_NewPostOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.Blog_NewPostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new Blog_NewPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_NewPostCompleted(this, new Blog_NewPostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +341,9 @@
         /// result.
         /// </summary>
         private void OnBlog_SavePostOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.Blog_SavePostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_SavePostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@
         /// Completes without a result, using plain AsyncCompletedEventArgs.
         /// </summary>
         private void OnBlog_DeletePostsOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.Blog_DeletePostsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_DeletePostsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@
         /// Completes without a result.
         /// </summary>
         private void OnBlog_AddToBlogRollOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.Blog_AddToBlogRollCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_AddToBlogRollCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@
         /// Completes without a result.
         /// </summary>
         private void OnBlog_DeleteFromBlogRollOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.Blog_DeleteFromBlogRollCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_DeleteFromBlogRollCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@
         /// Completes without a result.
         /// </summary>
         private void OnBlog_InsertBlogRollOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.Blog_InsertBlogRollCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_InsertBlogRollCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -608,9 +608,9 @@
         /// Same completion pattern. The result node is wrapped in the event arguments.
         /// </summary>
         private void OnBlog_GetBlogRollOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.Blog_GetBlogRollCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new Blog_GetBlogRollCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Blog_GetBlogRollCompleted(this, new Blog_GetBlogRollCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 		

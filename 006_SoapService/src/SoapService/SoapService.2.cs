@@ -1,4 +1,3 @@
-namespace SoapService {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -279,4 +278,3 @@ namespace SoapService {
                         WebReturnUrl}, this.Auth_InitializeOperationCompleted, userState);
         }
     }
-}

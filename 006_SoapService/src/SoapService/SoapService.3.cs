@@ -4,8 +4,6 @@ using System.Web.Services;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-namespace SoapService
-{
   public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientProtocol
   {
 
@@ -708,4 +706,3 @@ namespace SoapService
       this.EndInvoke(asyncResult);
     }
   }
-}

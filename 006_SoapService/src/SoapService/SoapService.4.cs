@@ -1,4 +1,3 @@
-namespace SoapService {
 	using System.Xml.Serialization;
 	using System;
 	using System.Web.Services.Protocols;
@@ -84,12 +83,12 @@ namespace SoapService {
 		/// captured. If the checked field is null, the result is dropped, and so is any Error.
 		/// </summary>
 		private void OnPhotos_GetAllPhotosOperationCompleted(object arg) {
-			if ((this.cb != null)) {
+			if ((this.Photos_GetAllPhotosCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results, Error, Cancelled and UserState are passed on unchanged. Reading the
 				// result from the event args after an error or a cancel throws rather than
 				// returning null.
-				this.cb(this, new Photos_GetAllPhotosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Photos_GetAllPhotosCompleted(this, new Photos_GetAllPhotosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -140,9 +139,9 @@ namespace SoapService {
 		/// caller can miss an error here.
 		/// </summary>
 		private void OnPhotos_GetPhotoDetailsOperationCompleted(object arg) {
-			if ((this.cc != null)) {
+			if ((this.Photos_GetPhotoDetailsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cc(this, new Photos_GetPhotoDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Photos_GetPhotoDetailsCompleted(this, new Photos_GetPhotoDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -188,9 +187,9 @@ namespace SoapService {
 		/// only Error, Cancelled and UserState.
 		/// </summary>
 		private void OnPhotos_DeletePhotoBookmarkOperationCompleted(object arg) {
-			if ((this.cd != null)) {
+			if ((this.Photos_DeletePhotoBookmarkCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Photos_DeletePhotoBookmarkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -228,9 +227,9 @@ namespace SoapService {
 		}
 		
 		private void OnPhotos_AddPhotoBookmarkOperationCompleted(object arg) {
-			if ((this.ce != null)) {
+			if ((this.Photos_AddPhotoBookmarkCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Photos_AddPhotoBookmarkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -278,9 +277,9 @@ namespace SoapService {
 		}
 		
 		private void OnPhotos_SavePhotoEditsOperationCompleted(object arg) {
-			if ((this.cf != null)) {
+			if ((this.Photos_SavePhotoEditsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Photos_SavePhotoEditsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -327,9 +326,9 @@ namespace SoapService {
 		}
 		
 		private void OnSlideshows_MapImagesToSlideShowOperationCompleted(object arg) {
-			if ((this.cg != null)) {
+			if ((this.Slideshows_MapImagesToSlideShowCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Slideshows_MapImagesToSlideShowCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -373,9 +372,9 @@ namespace SoapService {
 		}
 		
 		private void OnSlideshows_AddPhotosToSlideShowOperationCompleted(object arg) {
-			if ((this.ch != null)) {
+			if ((this.Slideshows_AddPhotosToSlideShowCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Slideshows_AddPhotosToSlideShowCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -417,9 +416,9 @@ namespace SoapService {
 		}
 		
 		private void OnSlideshows_DeleteSlideshowOperationCompleted(object arg) {
-			if ((this.ci != null)) {
+			if ((this.Slideshows_DeleteSlideshowCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Slideshows_DeleteSlideshowCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -486,11 +485,11 @@ namespace SoapService {
 		}
 		
 		private void OnSlideshows_CreateSlideshowOperationCompleted(object arg) {
-			if ((this.cj != null)) {
+			if ((this.Slideshows_CreateSlideshowCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// This raises a typed args object so the event receiver can read the int. Reading
 				// it after an error rethrows that error.
-				this.cj(this, new Slideshows_CreateSlideshowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Slideshows_CreateSlideshowCompleted(this, new Slideshows_CreateSlideshowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -544,4 +543,3 @@ namespace SoapService {
 						Description}, this.Slideshows_CreateNewSlideshowWithDefaultOptionsOperationCompleted, userState);
 		}
 	}
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SoapService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -15,9 +14,9 @@ namespace SoapService {
         /// The same pattern as the other completion methods. Nothing is raised when dq is null.
         /// </summary>
         private void OnTags_GetPopularSearchTagsOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.Tags_GetPopularSearchTagsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new Tags_GetPopularSearchTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tags_GetPopularSearchTagsCompleted(this, new Tags_GetPopularSearchTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,11 +91,11 @@ namespace SoapService {
         /// call then goes unnoticed.
         /// </summary>
         private void OnTags_GetReLatedTagsOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.Tags_GetReLatedTagsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged. If Error is
                 // set, Results is not meaningful.
-                this.dr(this, new Tags_GetReLatedTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tags_GetReLatedTagsCompleted(this, new Tags_GetReLatedTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +151,9 @@ namespace SoapService {
         
         private void OnTunefeed_GetTunefeedsOperationCompleted(object arg) {
             // Without a handler in ds, the result and any error are discarded.
-            if ((this.ds != null)) {
+            if ((this.Tunefeed_GetTunefeedsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new Tunefeed_GetTunefeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_GetTunefeedsCompleted(this, new Tunefeed_GetTunefeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +203,9 @@ namespace SoapService {
         /// Nothing is raised when dt is null.
         /// </summary>
         private void OnTunefeed_GetDetailsOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.Tunefeed_GetDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new Tunefeed_GetDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_GetDetailsCompleted(this, new Tunefeed_GetDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +280,9 @@ namespace SoapService {
         /// args.
         /// </summary>
         private void OnTunefeed_CreateTunefeedOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.Tunefeed_CreateTunefeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new Tunefeed_CreateTunefeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_CreateTunefeedCompleted(this, new Tunefeed_CreateTunefeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +334,9 @@ namespace SoapService {
         /// Nothing is raised when dv is null.
         /// </summary>
         private void OnTunefeed_CreateTunefeedWithDefaultOptionsOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.Tunefeed_CreateTunefeedWithDefaultOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new Tunefeed_CreateTunefeedWithDefaultOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_CreateTunefeedWithDefaultOptionsCompleted(this, new Tunefeed_CreateTunefeedWithDefaultOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +394,9 @@ namespace SoapService {
         /// flag and the user state.
         /// </summary>
         private void OnTunefeed_MapAudiosToTunefeedOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.Tunefeed_MapAudiosToTunefeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_MapAudiosToTunefeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +452,9 @@ namespace SoapService {
         /// Nothing is raised when dx is null. Only Error reports a failure.
         /// </summary>
         private void OnTunefeed_AddAudiosToTunefeedOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.Tunefeed_AddAudiosToTunefeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_AddAudiosToTunefeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +499,9 @@ namespace SoapService {
         /// Nothing is raised when dy is null.
         /// </summary>
         private void OnTunefeed_AddAudioInfoOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.Tunefeed_AddAudioInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_AddAudioInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +553,9 @@ namespace SoapService {
         /// Nothing is raised when dz is null.
         /// </summary>
         private void OnTunefeed_PlayStartOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.Tunefeed_PlayStartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new Tunefeed_PlayStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_PlayStartCompleted(this, new Tunefeed_PlayStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,6 +600,5 @@ namespace SoapService {
             this.Tunefeed_PlayNextAsync(Signature, AuthKey, IdentityKey, LastTuneID, NextButtonClicked, null);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SoapService {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -74,9 +73,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_SetPhotoOriginOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.GeoTag_SetPhotoOriginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new GeoTag_SetPhotoOriginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_SetPhotoOriginCompleted(this, new GeoTag_SetPhotoOriginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +142,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_AddGeoTagOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.GeoTag_AddGeoTagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new GeoTag_AddGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_AddGeoTagCompleted(this, new GeoTag_AddGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +214,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_UpdateGeoTagOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.GeoTag_UpdateGeoTagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new GeoTag_UpdateGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_UpdateGeoTagCompleted(this, new GeoTag_UpdateGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +265,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_GetGeoTagsOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.GeoTag_GetGeoTagsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new GeoTag_GetGeoTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_GetGeoTagsCompleted(this, new GeoTag_GetGeoTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +331,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_GetGeoTagsByProximityOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.GeoTag_GetGeoTagsByProximityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new GeoTag_GetGeoTagsByProximityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_GetGeoTagsByProximityCompleted(this, new GeoTag_GetGeoTagsByProximityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +382,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_GetGeoTagsByMemberOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.GeoTag_GetGeoTagsByMemberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new GeoTag_GetGeoTagsByMemberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_GetGeoTagsByMemberCompleted(this, new GeoTag_GetGeoTagsByMemberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +436,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_DeleteGeoTagOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.GeoTag_DeleteGeoTagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new GeoTag_DeleteGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_DeleteGeoTagCompleted(this, new GeoTag_DeleteGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +487,9 @@ namespace SoapService {
         }
         
         private void OnGeoTag_DeleteGeoTagsOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.GeoTag_DeleteGeoTagsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new GeoTag_DeleteGeoTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeoTag_DeleteGeoTagsCompleted(this, new GeoTag_DeleteGeoTagsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,18 +498,9 @@ namespace SoapService {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591
 
-namespace SoapService {
-    using System.Diagnostics;
-    using System.Web.Services;
-    using System.ComponentModel;
-    using System.Web.Services.Protocols;
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -533,4 +523,3 @@ namespace SoapService {
             }
         }
     }
-}

@@ -1,10 +1,5 @@
 #pragma warning disable 1591
 
-namespace SoapService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SoapServiceSoap", Namespace="http://api.faces.com/rev2/soap/")]
     public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback Auth_InitializeOperationCompleted;
@@ -349,6 +344,5 @@ namespace SoapService {
         
         public event Blog_GetPostsDatesCompletedEventHandler Blog_GetPostsDatesCompleted;
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace SoapServiceNameSpace {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -35,11 +34,11 @@ namespace SoapServiceNameSpace {
         /// unnoticed.
         /// </summary>
         private void OnTunefeed_PlayNextOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.Tunefeed_PlayNextCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed over without being read. If the call failed or was cancelled,
                 // reading the result from the event args throws instead of returning a value.
-                this.ea(this, new Tunefeed_PlayNextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_PlayNextCompleted(this, new Tunefeed_PlayNextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,10 +107,10 @@ namespace SoapServiceNameSpace {
         /// Error, Cancelled and UserState. Nothing is raised when eb is null.
         /// </summary>
         private void OnTunefeed_PlayTuneOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.Tunefeed_PlayTuneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is discarded because the response element is empty.
-                this.eb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_PlayTuneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +157,9 @@ namespace SoapServiceNameSpace {
         
         private void OnTunefeed_MarkAsPlayedOperationCompleted(object arg) {
             // When ec is null, completions, including failures, are silently ignored.
-            if ((this.ec != null)) {
+            if ((this.Tunefeed_MarkAsPlayedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_MarkAsPlayedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +204,9 @@ namespace SoapServiceNameSpace {
         
         private void OnTunefeed_MarkAsPlayedLongOperationCompleted(object arg) {
             // When ed is null, the completion and any Error are dropped.
-            if ((this.ed != null)) {
+            if ((this.Tunefeed_MarkAsPlayedLongCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Tunefeed_MarkAsPlayedLongCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,11 +268,11 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_PlayStartOperationCompleted(object arg) {
             // When ee is null, the XmlNode result and any error are lost.
-            if ((this.ee != null)) {
+            if ((this.WebCast_PlayStartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole, and the event args read the node from it. On error or
                 // cancellation that result is not available.
-                this.ee(this, new WebCast_PlayStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_PlayStartCompleted(this, new WebCast_PlayStartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +333,9 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_GetAudioUrlOperationCompleted(object arg) {
             // When ef is null, the completion is dropped.
-            if ((this.ef != null)) {
+            if ((this.WebCast_GetAudioUrlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new WebCast_GetAudioUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_GetAudioUrlCompleted(this, new WebCast_GetAudioUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +405,9 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_GetAudioUrlForBitrateOperationCompleted(object arg) {
             // When eg is null, the completion and any error are lost.
-            if ((this.eg != null)) {
+            if ((this.WebCast_GetAudioUrlForBitrateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new WebCast_GetAudioUrlForBitrateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_GetAudioUrlForBitrateCompleted(this, new WebCast_GetAudioUrlForBitrateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +463,9 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_MarkAsPlayedOperationCompleted(object arg) {
             // When eh is null, the returned Guid and any error are dropped.
-            if ((this.eh != null)) {
+            if ((this.WebCast_MarkAsPlayedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new WebCast_MarkAsPlayedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_MarkAsPlayedCompleted(this, new WebCast_MarkAsPlayedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +509,9 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_MarkAsPlayedLongOperationCompleted(object arg) {
             // When ei is null, the completion is dropped.
-            if ((this.ei != null)) {
+            if ((this.WebCast_MarkAsPlayedLongCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_MarkAsPlayedLongCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,9 +555,9 @@ namespace SoapServiceNameSpace {
         
         private void OnWebCast_MarkNextButtonClickedOperationCompleted(object arg) {
             // When ej is null, the completion and any error are dropped.
-            if ((this.ej != null)) {
+            if ((this.WebCast_MarkNextButtonClickedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WebCast_MarkNextButtonClickedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,4 +600,3 @@ namespace SoapServiceNameSpace {
             this.GeoSearch_GetFirstPageAsync(Signature, SearchTerm, PageSize, PageBatchSize, null);
         }
     }
-}

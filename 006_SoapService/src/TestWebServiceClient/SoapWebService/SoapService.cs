@@ -1,4 +1,3 @@
-namespace TestWebServiceClient.SoapWebService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -631,4 +630,3 @@ namespace TestWebServiceClient.SoapWebService {
                         ItemCategoryID});
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Faces.rev2.soap {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -581,6 +580,5 @@ namespace Faces.rev2.soap {
             }
         }
     }
-}
 
 #pragma warning restore 1591

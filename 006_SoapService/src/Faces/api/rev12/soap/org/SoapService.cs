@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web.Services;
 
-namespace Faces.api.rev12.soap.org
-{
     public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
         /// <summary>
@@ -182,4 +180,3 @@ namespace Faces.api.rev12.soap.org
     
         public event Slideshows_GetSlideshowOptionsCompletedEventHandler Slideshows_GetSlideshowOptionsCompleted;
     }
-}
