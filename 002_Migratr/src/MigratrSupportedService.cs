@@ -25,6 +25,7 @@ namespace Migratr
     }
 
 
+    namespace DAL {
     /// <summary>
     /// Values are single bits so that levels can be combined, for example Friends | Family gives 6.
     /// </summary>
@@ -36,4 +37,5 @@ namespace Migratr
         Family = 4,
         Private = 8
     }
+}
 }

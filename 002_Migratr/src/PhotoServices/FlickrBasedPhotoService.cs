@@ -50,7 +50,7 @@ namespace Migratr.PhotoServices
                 // Write access is requested because the same session uploads photos, adds tags and
                 // changes sets.
                 String url = Service.AuthCalcUrl(tempFrob, AuthLevel.Write);
-                System.Diagnostics.Process.Start(url);
+                openUrl(url);
                 return true;
             }
             catch
