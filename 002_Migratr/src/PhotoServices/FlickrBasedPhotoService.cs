@@ -192,9 +192,9 @@ namespace Migratr.PhotoServices
                         {
                             newPhoto.visibility = DAL.PrivacyLevel.Family;
                         }
-                        if (vis.IsFamily == 1)
+                        if (vis.IsFriend == 1)
                         {
-                            newPhoto.visibility = DAL.PrivacyLevel.Family;
+                            newPhoto.visibility = DAL.PrivacyLevel.Friends;
                         }
                     }
                     else
