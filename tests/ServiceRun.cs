@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -66,16 +67,41 @@ namespace Migratr.Tests
             Assert.DoesNotContain(service.getPhotoList(folder), p => p.pending);
         }
 
-        /// <summary>Imports into a new folder; answers the photos by title, each with its file's bytes.</summary>
-        public static Dictionary<string, KeyValuePair<PhotoData, byte[]>> Import(PhotoService service)
+        /// <summary>Imports into a new folder; answers each photo with its file's bytes.</summary>
+        public static List<KeyValuePair<PhotoData, byte[]>> Import(PhotoService service)
         {
             string folder = Folder.Create();
             service.importFromSource(folder);
             NoErrors(folder);
-            var byTitle = new Dictionary<string, KeyValuePair<PhotoData, byte[]>>();
-            foreach (PhotoData p in service.getPhotoList(folder))
-                byTitle.Add(p.title, new KeyValuePair<PhotoData, byte[]>(p, File.ReadAllBytes(Path.Combine(folder, p.filename))));
-            return byTitle;
+            return service.getPhotoList(folder).ConvertAll(p => new KeyValuePair<PhotoData, byte[]>(p, File.ReadAllBytes(Path.Combine(folder, p.filename))));
+        }
+
+        /// <summary>
+        /// Exports the two photos through one signed-in service, imports them through another and
+        /// compares: every imported photo is one that was sent, with the title, description and
+        /// tags the service carries, and its copies together in the albums it carries.
+        /// </summary>
+        public static void RoundTrip(Func<PhotoService> signedIn, Func<PhotoData, string> title, Func<PhotoData, string> description, bool tags, bool allAlbums)
+        {
+            Export(signedIn());
+            var imported = Import(signedIn());
+            int matched = 0;
+            foreach (PhotoData sent in Photos())
+            {
+                var copies = imported.FindAll(i => i.Value.SequenceEqual(Files[sent.filename]));
+                Assert.NotEmpty(copies);
+                matched += copies.Count;
+                SortedSet<string> albums = new SortedSet<string>();
+                foreach (var copy in copies)
+                {
+                    Assert.Equal(title(sent), copy.Key.title);
+                    Assert.Equal(description(sent), copy.Key.description);
+                    SameSet(tags ? sent.Tags : new List<string>(), copy.Key.Tags);
+                    albums.UnionWith(copy.Key.Albums);
+                }
+                SameSet(allAlbums ? sent.Albums : sent.Albums.GetRange(0, 1), albums);
+            }
+            Assert.Equal(imported.Count, matched);
         }
 
         static void NoErrors(string folder)

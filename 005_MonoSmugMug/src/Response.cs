@@ -47,22 +47,54 @@ namespace Mono.SmugMug {
 	}
 
 	public class Albums {
+		private Album [] items;
+
+		/// <summary>
+		/// Never null: an empty list reads as no elements.
+		/// </summary>
 		[XmlElement ("Album")]
-		public Album [] AlbumCollection = new Album [0];
+		public Album [] AlbumCollection {
+			get { return items ?? new Album [0]; }
+			set { items = value; }
+		}
 	}
 
 	public class Categories {
+		private Category [] items;
+
+		/// <summary>
+		/// Never null: an empty list reads as no elements.
+		/// </summary>
 		[XmlElement ("Category")]
-		public Category [] CategoryCollection = new Category [0];
+		public Category [] CategoryCollection {
+			get { return items ?? new Category [0]; }
+			set { items = value; }
+		}
 	}
 
 	public class SubCategories {
+		private SubCategory [] items;
+
+		/// <summary>
+		/// Never null: an empty list reads as no elements.
+		/// </summary>
 		[XmlElement ("SubCategory")]
-		public SubCategory [] SubCategoryCollection = new SubCategory [0];
+		public SubCategory [] SubCategoryCollection {
+			get { return items ?? new SubCategory [0]; }
+			set { items = value; }
+		}
 	}
 
 	public class Images {
+		private Image [] items;
+
+		/// <summary>
+		/// Never null: an empty list reads as no elements.
+		/// </summary>
 		[XmlElement ("Image")]
-		public Image [] ImageCollection = new Image [0];
+		public Image [] ImageCollection {
+			get { return items ?? new Image [0]; }
+			set { items = value; }
+		}
 	}
 }

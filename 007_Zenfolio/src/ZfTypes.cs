@@ -55,6 +55,12 @@ namespace Zenfolio {
         public string FileName;
         
         public string OriginalUrl;
+        
+        public string Title;
+        
+        public string Caption;
+        
+        public string[] Keywords;
     }
     
     [XmlType(Namespace="http://www.zenfolio.com/api")]

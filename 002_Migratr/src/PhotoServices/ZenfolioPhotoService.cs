@@ -150,6 +150,7 @@ namespace Migratr.PhotoServices
                         foreach (var photo in gallery.Photos)
                         {
                             downloadImage(filePath, photo);
+                            recordImportedPhoto(photo, gallery.Title);
                             // Progress is reported after each file, with the counter starting at 1
                             // after the initial zero report.
                             DispatchDownloadUpdate(currphoto, numPhotos, photo.FileName);
@@ -159,6 +160,26 @@ namespace Migratr.PhotoServices
                 }
             }
         }
+        /// <summary>
+        /// Records a downloaded photo with its title, caption and keywords; a photo met again in
+        /// another gallery gains that gallery as an album.
+        /// </summary>
+        private void recordImportedPhoto(Photo photo, string galleryTitle)
+        {
+            string name = Path.GetFileName(photo.FileName);
+            PhotoData p = importedPhotos.Find(delegate(PhotoData known) { return known.filename == name; });
+            if (p == null)
+            {
+                p = new PhotoData();
+                p.filename = name;
+                p.title = photo.Title ?? "";
+                p.description = photo.Caption ?? "";
+                if (photo.Keywords != null) p.Tags.AddRange(photo.Keywords);
+                addImportedPhoto(p);
+            }
+            if (!p.Albums.Contains(galleryTitle)) p.Albums.Add(galleryTitle);
+        }
+
         public override void importFromSource(string filePath)
         {
             this.filePath = filePath;

@@ -180,8 +180,10 @@ class Service(Base):
         return xml
 
     def photo_xml(self, photo):
-        return "<Id>%d</Id><FileName>%s</FileName><OriginalUrl>%s</OriginalUrl>" % (
-            photo["Id"], escape(photo["FileName"]), escape(photo["OriginalUrl"]))
+        return ("<Id>%d</Id><FileName>%s</FileName><OriginalUrl>%s</OriginalUrl><Title>%s</Title><Caption>%s</Caption>"
+                "<Keywords>%s</Keywords>" % (photo["Id"], escape(photo["FileName"]), escape(photo["OriginalUrl"]),
+                                            escape(photo.get("Title", "")), escape(photo.get("Caption", "")),
+                                            "".join("<string>%s</string>" % escape(k) for k in photo.get("Keywords", []))))
 
 
 HOSTS = ["www.zenfolio.com"]
