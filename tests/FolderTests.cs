@@ -64,12 +64,9 @@ namespace Migratr.Tests
             PhotoService second = Service();
             second.initializeExistingPhotos(folder);
             second.addImportedPhoto(Folder.Photo("b.jpg", "B", "", new string[0]));
-            second.addImportedPhoto(Folder.Photo("a.jpg", "A again", "", new string[0]));
             second.photosToXml(second.importedPhotos, folder);
 
-            List<PhotoData> read = Service().getPhotoList(folder);
-            Assert.Equal(new[] { "b.jpg", "a.jpg" }, read.ConvertAll(p => p.filename));
-            Assert.Equal("A again", read[1].title);
+            Assert.Equal(new[] { "a.jpg", "b.jpg" }, Service().getPhotoList(folder).ConvertAll(p => p.filename));
         }
     }
 }

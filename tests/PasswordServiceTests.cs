@@ -34,6 +34,18 @@ namespace Migratr.Tests
         }
 
         [Fact]
+        public void MeldatecCarriesFileNamesAsTitles()
+        {
+            ServiceRun.RoundTrip(SignedIn(MigratrSupportedService.Pelmelor, "ann@example.org", "ann-secret"), p => p.filename, p => p.description, false, true);
+        }
+
+        [Fact]
+        public void Gallery2CarriesTheTitleAsCaption()
+        {
+            ServiceRun.RoundTrip(SignedIn(MigratrSupportedService.Gallery, "admin", "admin-secret", "http://gallery.photohost.test/gallery2"), p => p.title, p => p.title, false, true);
+        }
+
+        [Fact]
         public void WrongPasswordFailsSignIn()
         {
             foreach (var which in new[] { MigratrSupportedService.SmugMug, MigratrSupportedService.PicasaWeb, MigratrSupportedService.Zenfolio })

@@ -131,11 +131,10 @@ namespace Migratr
 		}
 
 		/// <summary>
-		/// Records a downloaded photo; one already recorded under the same file name is replaced.
+		/// Records a downloaded photo. A photo met in several albums may be recorded once for each.
 		/// </summary>
 		public void addImportedPhoto(PhotoData photo)
 		{
-			importedPhotos.RemoveAll(delegate(PhotoData p) { return p.filename == photo.filename; });
 			importedPhotos.Add(photo);
 		}
 

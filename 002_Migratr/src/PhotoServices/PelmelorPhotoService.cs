@@ -200,6 +200,7 @@ namespace Migratr.PhotoServices
                     {
                         cn++;
                         DispatchDownloadUpdate(cn, tn, p.filename);
+                        wb.DownloadFile(p.url, p.filename);
                         // The lookup returns the same object as p, because the dictionary is keyed
                         // by p.filename.
                         addImportedPhoto(imgDict[p.filename]);
