@@ -225,9 +225,9 @@ def load_hosts():
 
 def main():
     port, state = int(sys.argv[1]), sys.argv[2]
+    certs, hosts = Certificates(state), load_hosts()  # the CA exists before the port opens
     server = Server(("127.0.0.1", port), Handler)
-    server.certs = Certificates(state)
-    server.hosts = load_hosts()
+    server.certs, server.hosts = certs, hosts
     print("photohost listening on 127.0.0.1:%d" % port, flush=True)
     server.serve_forever()
 
