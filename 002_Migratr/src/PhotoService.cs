@@ -24,6 +24,7 @@ namespace Migratr
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.IO;
+	using System.Text;
 	using System.Xml.Serialization;
 	using Migratr.Helpers;
 	using Migratr.PhotoServices;
@@ -140,8 +141,9 @@ namespace Migratr
 
 		public void photosToXml(List<PhotoData> photos, string filePath)
 		{
+			// The serializer declares UTF-16, so the file is written in it.
 			File.WriteAllText(Path.Combine(filePath, DataFile),
-				XmlSerializationHelper.Serialize(photos, new XmlRootAttribute("Photos")));
+				XmlSerializationHelper.Serialize(photos, new XmlRootAttribute("Photos")), Encoding.Unicode);
 		}
 
 		/// <summary>
@@ -187,7 +189,7 @@ namespace Migratr
 		public void closePendingData()
 		{
 			File.WriteAllText(Path.Combine(pendingFolder, PendingFile),
-				XmlSerializationHelper.Serialize(pending, new XmlRootAttribute("Pending")));
+				XmlSerializationHelper.Serialize(pending, new XmlRootAttribute("Pending")), Encoding.Unicode);
 		}
 
 		/// <summary>
