@@ -9,11 +9,9 @@ namespace Mono.SmugMug {
 	public abstract class SmugMugConnection {
 
 		protected Credentials credentials;
-		protected string api_key;
 
 		public SmugMugConnection (string api_key)
 		{
-			this.api_key = api_key;
 			Util.ApiKey = api_key;
 			// Only certificates with no reported problem are accepted on the service's https.
 			ServicePointManager.CertificatePolicy = new NoCheckCertificatePolicy ();

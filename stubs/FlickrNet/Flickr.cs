@@ -120,7 +120,7 @@ namespace FlickrNet
             return new Auth
             {
                 Token = auth.SelectSingleNode("token").InnerText,
-                User = new FoundUser { UserId = user.GetAttribute("nsid"), Username = user.GetAttribute("username") }
+                User = new FoundUser { UserId = user.GetAttribute("nsid") }
             };
         }
 
@@ -129,7 +129,6 @@ namespace FlickrNet
             List<string> extras = new List<string>();
             if ((options.Extras & PhotoSearchExtras.OriginalFormat) != 0) extras.Add("original_format");
             if ((options.Extras & PhotoSearchExtras.Tags) != 0) extras.Add("tags");
-            if ((options.Extras & PhotoSearchExtras.Geo) != 0) extras.Add("geo");
             XmlElement photos = (XmlElement)Call("flickr.photos.search", "user_id", options.UserId,
                 "per_page", options.PerPage.ToString(), "page", options.Page.ToString(),
                 "extras", string.Join(",", extras.ToArray()),
@@ -146,7 +145,6 @@ namespace FlickrNet
             XmlElement vis = (XmlElement)photo.SelectSingleNode("visibility");
             PhotoInfo info = new PhotoInfo
             {
-                Title = photo.SelectSingleNode("title").InnerText,
                 Description = photo.SelectSingleNode("description").InnerText,
                 Visibility = new PhotoInfoVisibility
                 {
@@ -157,7 +155,7 @@ namespace FlickrNet
             };
             List<PhotoInfoTag> tags = new List<PhotoInfoTag>();
             foreach (XmlElement tag in photo.SelectNodes("tags/tag"))
-                tags.Add(new PhotoInfoTag { TagId = tag.GetAttribute("id"), Raw = tag.GetAttribute("raw"), TagText = tag.InnerText });
+                tags.Add(new PhotoInfoTag { TagText = tag.InnerText });
             info.Tags.TagCollection = tags.ToArray();
             return info;
         }
@@ -166,7 +164,7 @@ namespace FlickrNet
         {
             List<ContextSet> sets = new List<ContextSet>();
             foreach (XmlElement set in Call("flickr.photos.getAllContexts", "photo_id", photoId).SelectNodes("set"))
-                sets.Add(new ContextSet { PhotosetId = set.GetAttribute("id"), Title = set.GetAttribute("title") });
+                sets.Add(new ContextSet { Title = set.GetAttribute("title") });
             return new AllContexts { Sets = sets.ToArray() };
         }
 
@@ -174,7 +172,7 @@ namespace FlickrNet
         {
             List<Size> sizes = new List<Size>();
             foreach (XmlElement size in Call("flickr.photos.getSizes", "photo_id", photoId).SelectNodes("sizes/size"))
-                sizes.Add(new Size { Label = size.GetAttribute("label"), Source = size.GetAttribute("source") });
+                sizes.Add(new Size { Source = size.GetAttribute("source") });
             return new Sizes { SizeCollection = sizes.ToArray() };
         }
 

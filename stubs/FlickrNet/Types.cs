@@ -15,7 +15,6 @@ namespace FlickrNet
     public class FoundUser
     {
         public string UserId;
-        public string Username;
     }
 
     [Flags]
@@ -23,8 +22,7 @@ namespace FlickrNet
     {
         None = 0,
         OriginalFormat = 1,
-        Tags = 2,
-        Geo = 4
+        Tags = 2
     }
 
     public enum PhotoSearchSortOrder { DatePostedDesc, DatePostedAsc }
@@ -53,7 +51,6 @@ namespace FlickrNet
     {
         public string PhotoId;
         public string Title;
-        public string Secret;
         public string MediumUrl;
         public string LargeUrl;
         public decimal Latitude;
@@ -64,7 +61,6 @@ namespace FlickrNet
         {
             PhotoId = p.GetAttribute("id");
             Title = p.GetAttribute("title");
-            Secret = p.GetAttribute("secret");
             // The sizes' urls are built from the photo's file url, as the service hands them out.
             string url = p.GetAttribute("url");
             MediumUrl = url + "_m.jpg";
@@ -77,7 +73,6 @@ namespace FlickrNet
 
     public class PhotoInfo
     {
-        public string Title;
         public string Description;
         public PhotoInfoVisibility Visibility;
         public PhotoInfoTags Tags = new PhotoInfoTags();
@@ -97,8 +92,6 @@ namespace FlickrNet
 
     public class PhotoInfoTag
     {
-        public string TagId;
-        public string Raw;
         public string TagText;
     }
 
@@ -109,7 +102,6 @@ namespace FlickrNet
 
     public class ContextSet
     {
-        public string PhotosetId;
         public string Title;
     }
 
@@ -120,7 +112,6 @@ namespace FlickrNet
 
     public class Size
     {
-        public string Label;
         public string Source;
     }
 

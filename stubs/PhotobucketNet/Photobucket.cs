@@ -22,7 +22,6 @@ namespace PhotobucketNet
     public class User
     {
         public string Username;
-        public string AlbumUrl;
     }
 
     public class Album
@@ -124,7 +123,7 @@ namespace PhotobucketNet
         public User GetCurrentUser()
         {
             XmlElement content = Call("GET", "user/" + Uri.EscapeDataString(Username), new SortedDictionary<string, string>(StringComparer.Ordinal));
-            return new User { Username = content.SelectSingleNode("username").InnerText, AlbumUrl = content.SelectSingleNode("album_url").InnerText };
+            return new User { Username = content.SelectSingleNode("username").InnerText };
         }
 
         public Album GetCurrentUsersBaseAlbum(bool recurse, string view, string media, bool paginated, int page, int perPage)
