@@ -736,11 +736,11 @@ namespace Pix2Gallery2
 			// and is skipped.
 			Regex reNmVal = new Regex(@"(?<name>[^=]+)=(?<value>.+)");
 
-			while (sr.Peek()>=0)
+			// read each line of text until the stream ends; Peek may report the end while a
+			// reply is still arriving
+			string text;
+			while ((text = sr.ReadLine()) != null)
 			{
-				// read each line of text
-				string text;
-				text = sr.ReadLine();
 
 				Trace.WriteLine("<> " + text);
 
@@ -771,11 +771,11 @@ namespace Pix2Gallery2
 			Regex reC = new Regex(@"^[#][^=]");
 			Regex reNmVal = new Regex(@"(?<name>[^=]+)=(?<value>.+)");
 
-			while (receiveStreamReader.Peek()>=0)
+			// read each line of text until the stream ends; Peek may report the end while a
+			// reply is still arriving
+			string text;
+			while ((text = receiveStreamReader.ReadLine()) != null)
 			{
-				// read each line of text
-				string text;
-				text = receiveStreamReader.ReadLine();
 
 				Trace.WriteLine("<> " + text);
 
