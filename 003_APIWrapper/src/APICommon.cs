@@ -59,10 +59,10 @@ namespace APIWrapper
 			doc.XmlResolver = null;
 			doc.Load(new System.IO.StringReader(main));
 
-			ValidateReturnCode(doc);
-			
 			sr.Close();
 			s.Close();
+
+			ValidateReturnCode(doc);
 
 			return doc;
 		}
@@ -82,13 +82,13 @@ namespace APIWrapper
 		/// </summary>
 		/// <param name="values">key-value hashtable of parameters</param>
 		/// <param name="fileUpload">flag set to indicate a file upload we should alter the URL slightly</param>
-		/// <returns>URL suitable for a web request (escaped if neccesary by server)</returns>
+		/// <returns>URL suitable for a web request, each value escaped</returns>
 		protected static string MakeURL(Hashtable values, bool fileUpload)
 		{
 			string url = String.Format("{0}/{1}/?", API_LOCATION, (fileUpload) ? "upload" : "rest");
 			foreach(string key in values.Keys)
 			{
-				url += String.Format("{0}={1}&", key, values[key]);
+				url += String.Format("{0}={1}&", key, Uri.EscapeDataString(Convert.ToString(values[key])));
 			}
 			return url;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 using System.Collections;
 
 namespace APIWrapper
@@ -107,8 +108,8 @@ namespace APIWrapper
 				values.Add("album_name", album_name);
 			if (album_description != null)
 				values.Add("album_description", album_description);
-			values.Add("album_start_date", album_start_date.ToShortDateString());
-			values.Add("album_end_date", album_end_date.ToShortDateString());
+			values.Add("album_start_date", album_start_date.ToString("M/d/yyyy", CultureInfo.InvariantCulture));
+			values.Add("album_end_date", album_end_date.ToString("M/d/yyyy", CultureInfo.InvariantCulture));
 			values.Add("show_on_web", show_on_web);
 			if (guest_password != null)
 				values.Add("guest_passwd", guest_password);

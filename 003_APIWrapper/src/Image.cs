@@ -248,6 +248,7 @@ namespace APIWrapper
 			args.Add("method", "Image.NewImage");
 			args.Add("api_key", api_key);
 			args.Add("session_id", session_id);
+			args.Add("username", username);
 			args.Add("album_id", album_id);
 			args.Add("section_id", section_id);
 			args.Add("filename", filename);
@@ -296,14 +297,14 @@ namespace APIWrapper
 			XmlDocument doc = new XmlDocument();
 			doc.Load(new StringReader(xml));
 			
-			// The return code is checked before the image info is read from the first child of the
-			// root.
-			ValidateReturnCode(doc);
-			
 			// The writer wraps ms, which is already closed, so closing it here only releases the
 			// writer.
 			sw.Close();
 			srr.Close();
+			
+			// The return code is checked before the image info is read from the first child of the
+			// root.
+			ValidateReturnCode(doc);
 			
 			return API_ImageInfo.FromXML((XmlElement)doc.DocumentElement.FirstChild);
 		}
