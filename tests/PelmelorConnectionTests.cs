@@ -31,7 +31,7 @@ namespace Migratr.Tests
             File.WriteAllBytes(file, bytes);
             Assert.True(c.Image_newImage(album.albumID, album.sectionID, file, "At the beach"));
 
-            PelmelorAlbum listed = c.Album_getAlbumList()["Summer trip"];
+            PelmelorAlbum listed = c.Album_getAlbumList()[album.albumID];
             Assert.Equal(album.sectionID, listed.sectionID);
             PelmelorPhoto photo = Assert.Single(c.Album_getImages(listed));
             Assert.Equal("pelmelor-beach.jpg", photo.Filename);
@@ -47,6 +47,19 @@ namespace Migratr.Tests
                 response.GetResponseStream().CopyTo(copy);
                 Assert.Equal(bytes, copy.ToArray());
             }
+        }
+
+        [Fact]
+        public void AlbumsSharingANameWithReservedCharactersAreListedWhole()
+        {
+            PelmelorConnection c = Connect();
+            Assert.True(c.Authenticate("bob@example.org", "bob-secret"));
+            PelmelorAlbum first = c.Album_newAlbum("Sea & Sun");
+            PelmelorAlbum second = c.Album_newAlbum("Sea & Sun");
+
+            var listed = c.Album_getAlbumList();
+            Assert.Equal("Sea & Sun", listed[first.albumID].albumName);
+            Assert.Equal("Sea & Sun", listed[second.albumID].albumName);
         }
     }
 }

@@ -147,17 +147,19 @@ namespace Pelmelor
             // build string for hashing
             StringBuilder hash_str = new StringBuilder(50 + (values.Count * 50));
             hash_str.AppendFormat("api_key={0}", apiKey);
+            sb.AppendFormat("api_key={0}", apiKey);
             
-            // loop through each entry and append it to the string builder
+            // loop through each entry and append it to the string builders; the url carries
+            // each value escaped, the hash the value itself
             foreach (string key in values.Keys)
             {
                 hash_str.AppendFormat("&{0}={1}", key, values[key]);
+                sb.AppendFormat("&{0}={1}", key, Uri.EscapeDataString(Convert.ToString(values[key])));
             }
 
             // make hash from the string we've built plus the private key
             string md5_hash = GetStringMd5Hash(hash_str + privateKey);
-            hash_str.AppendFormat("&{0}={1}", "sig", md5_hash);
-            sb.Append(hash_str.ToString());
+            sb.AppendFormat("&{0}={1}", "sig", md5_hash);
 
             return sb.ToString();
         }
@@ -321,7 +323,7 @@ namespace Pelmelor
             		                        		  );
             		thisAlbum.photos.Add(thisPhoto);
             	}
-            	albums.Add(thisAlbum.albumName,thisAlbum);
+            	albums.Add(thisAlbum.albumID,thisAlbum);
             }
 
             return albums;
