@@ -38,7 +38,7 @@ namespace Migratr.Tests
             Assert.Equal(bytes, new WebClient().DownloadData(pictures["baseurl"] + pictures["image.name.1"]));
         }
 
-        static string AlbumNamed(NameValueCollection albums, string title)
+        internal static string AlbumNamed(NameValueCollection albums, string title)
         {
             for (int i = 1; i <= int.Parse(albums["album_count"]); i++)
                 if (albums["album.title." + i] == title) return albums["album.name." + i];

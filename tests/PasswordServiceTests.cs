@@ -1,4 +1,6 @@
 using System;
+using Pelmelor;
+using Pix2Gallery2;
 using Xunit;
 
 namespace Migratr.Tests
@@ -40,9 +42,29 @@ namespace Migratr.Tests
         }
 
         [Fact]
+        public void MeldatecExportsIntoAnAlbumNameTheAccountHoldsTwice()
+        {
+            PelmelorConnection c = new PelmelorConnection("YOUR_PELMELOR_API_KEY", "YOUR_PELMELOR_SECRET");
+            Assert.True(c.Authenticate("bob@example.org", "bob-secret"));
+            c.Album_newAlbum("Trip");
+            c.Album_newAlbum("Trip");
+            ServiceRun.Export(SignedIn(MigratrSupportedService.Pelmelor, "bob@example.org", "bob-secret")());
+        }
+
+        [Fact]
         public void Gallery2CarriesTheTitleAsCaption()
         {
             ServiceRun.RoundTrip(SignedIn(MigratrSupportedService.Gallery, "admin", "admin-secret", "http://gallery.photohost.test/gallery2"), p => p.title, p => p.title, false, true);
+        }
+
+        [Fact]
+        public void Gallery2ExportsIntoATitleTwoAlbumsShare()
+        {
+            Gallery2Interface g2 = new Gallery2Interface(new Uri("http://gallery.photohost.test/gallery2"));
+            Assert.True(g2.LoginToGallery2("guest", "guest-secret"));
+            Assert.True(g2.CreateNewAlbum("Trip", "", Gallery2InterfaceTests.AlbumNamed(g2.GetAlbumList(), "Gallery")));
+            Assert.True(g2.CreateNewAlbum("Trip", "", Gallery2InterfaceTests.AlbumNamed(g2.GetAlbumList(), "Trip")));
+            ServiceRun.Export(SignedIn(MigratrSupportedService.Gallery, "guest", "guest-secret", "http://gallery.photohost.test/gallery2")());
         }
 
         [Fact]

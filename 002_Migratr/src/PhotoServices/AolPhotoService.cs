@@ -122,9 +122,7 @@ namespace Migratr.PhotoServices
             Dictionary<String, List<String>> photoid2tags = new Dictionary<string, List<string>>();
             foreach (string searchtag in userTags)
             {
-                // The tag goes into the query string unescaped, so tags with spaces or "&" change
-                // the request.
-                string encodedTag = searchtag;
+                string encodedTag = Uri.EscapeDataString(searchtag);
 
                 String request2 = tmp + "&tag=" + encodedTag;
 
@@ -184,9 +182,7 @@ namespace Migratr.PhotoServices
                     {
                         var albumId = (string)job["id"];
                         var albumTitle = (string)job["title"];
-                        // Add throws on a duplicate album title, which ends the import through the
-                        // outer catch.
-                        albumList.Add(albumTitle, albumId);
+                        albumList.Add(albumId, albumTitle);
                         var pictureCount = ((Jayrock.Json.JsonNumber)job["pictureCount"]).ToInt32();
                         totalImages += pictureCount;
                         // Shows a running total while albums are counted; the total comes from
@@ -196,9 +192,9 @@ namespace Migratr.PhotoServices
                 }
 
                 int imagesDownloaded = 0;
-                foreach (string albumTitle in albumList.Keys)
+                foreach (string albumId in albumList.Keys)
                 {
-                    var albumId = albumList[albumTitle];
+                    var albumTitle = albumList[albumId];
 
                     var pictureUri =
                             baseUri + "getPicturesByAlbumId?"
@@ -234,13 +230,13 @@ namespace Migratr.PhotoServices
                         ++imagesDownloaded;
                         DispatchDownloadUpdate(imagesDownloaded, totalImages, "Downloading: " + imagesDownloaded + " of " + totalImages);
 
-                        // Files are numbered in download order, 1.jpg, 2.jpg and so on, so a
-                        // second import overwrites files from the first.
-                        client.DownloadFile(pictureFileURL, imagesDownloaded.ToString() + ".jpg");
+                        // Files are named by picture id, so a second import keeps the files of
+                        // the first.
+                        client.DownloadFile(pictureFileURL, pictureID + ".jpg");
                         PhotoData tPD = new PhotoData();
                         tPD.description = pictureDescription;
                         tPD.title = "(No Title)";
-                        tPD.filename = imagesDownloaded.ToString() + ".jpg";
+                        tPD.filename = pictureID + ".jpg";
 
                         tPD.Albums.Add(albumTitle);
 

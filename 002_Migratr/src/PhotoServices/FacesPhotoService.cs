@@ -144,8 +144,8 @@ namespace Migratr.PhotoServices
                     PhotoData r = nodeToPhotoData(photo2);
                     returnlist.Add(r);
                 }
-                //Once a page holds fewer than 500 photos, the while loop condition fails, and stops subsequently.
-                if (photosList.Count < 500)
+                //Once a page holds fewer than 100 photos, the while loop condition fails, and stops subsequently.
+                if (photosList.Count < 100)
                 {
                     progress = true;
                 }
@@ -227,6 +227,9 @@ namespace Migratr.PhotoServices
                     catch (Exception ex)
                     {
                         Console.WriteLine("Error downloading file: " + ex.StackTrace);
+                        errorlog += "\n-------------\n";
+                        errorlog += ex.Message + "\n";
+                        errorlog += ex.StackTrace + "\n";
                     }
                 }
                 photosToXml(importedPhotos, filePath);
@@ -314,7 +317,9 @@ namespace Migratr.PhotoServices
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(input));
         }
 
-        //Registers each album as a slideshow and returns the slideshow ids; null when there are no albums.
+        private Dictionary<string, int> slideshowIds = new Dictionary<string, int>();
+
+        //Registers each album as a slideshow once and returns the slideshow ids; null when there are no albums.
         public List<string> getAlbumIds(List<string> input)
         {
             if (input.Count == 0)
@@ -326,9 +331,12 @@ namespace Migratr.PhotoServices
                 List<string> returnstr = new List<string>();
                 foreach (string album in input)
                 {
-                    string hash = generateHash(authkey + album);
-                    int slsID = Service.Slideshows_CreateNewSlideshowWithDefaultOptions(hash, authkey, album, "");
-                    returnstr.Add(slsID + "");
+                    if (!slideshowIds.ContainsKey(album))
+                    {
+                        string hash = generateHash(authkey + album);
+                        slideshowIds[album] = Service.Slideshows_CreateNewSlideshowWithDefaultOptions(hash, authkey, album, "");
+                    }
+                    returnstr.Add(slideshowIds[album] + "");
                 }
                 return returnstr;
             }
@@ -369,6 +377,7 @@ namespace Migratr.PhotoServices
                 addPhotoToPending(photo);
                 Console.WriteLine("DEBUG:  Problem: " + e.ToString());
                 Console.WriteLine("DEBUG: " + e.StackTrace);
+                return false;
             }
             return true;
         }

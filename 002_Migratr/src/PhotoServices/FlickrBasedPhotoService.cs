@@ -156,14 +156,19 @@ namespace Migratr.PhotoServices
                     newPhoto.filename = p.PhotoId + System.IO.Path.GetExtension(p.LargeUrl);
                     PhotoInfo Info = Service.PhotosGetInfo(p.PhotoId);
 
-                    // If the context lookup fails, the error is ignored and the photo is kept with
+                    // If the context lookup fails, the error is logged and the photo is kept with
                     // no albums.
                     AllContexts contexts = null;
                     try
                     {
                         contexts = Service.PhotosGetAllContexts(p.PhotoId);
                     }
-                    catch { }
+                    catch (Exception e)
+                    {
+                        errorlog += "\n-------------\n";
+                        errorlog += e.Message + "\n";
+                        errorlog += e.StackTrace + "\n";
+                    }
 
                     if (contexts != null)
                     {
@@ -261,18 +266,20 @@ namespace Migratr.PhotoServices
             {
                 count++;
                 DispatchUploadUpdate(count, sz, p.filename);
+                String newPhotoId = null;
                 try
                 {
                     Console.WriteLine("Exporting photo: " + p.filename); 
                     // This calls the virtual overload, so a subclass's version of the upload is
                     // used. Tags are added in a second call with the new photo id.
-                    String newPhotoId = UploadPicture(p.filename, p.title, p.description);
+                    newPhotoId = UploadPicture(p.filename, p.title, p.description);
                     Service.PhotosAddTags(newPhotoId, p.Tags.ToArray());
                     if (p.Albums.Count > 0) exportAlbums(newPhotoId, p.Albums);
                 }
                 catch (Exception ex)
                 {
-                    addPhotoToPending(p);
+                    // Only a photo that did not upload is queued again, so a retry makes no copy.
+                    if (newPhotoId == null) addPhotoToPending(p);
                     errorlog+="\n-------------\n";
                     errorlog += ex.Message + "\n";
                     errorlog += ex.StackTrace+ "\n";
@@ -306,8 +313,8 @@ namespace Migratr.PhotoServices
                             Console.WriteLine("Album " + album + " exists, so we're adding photo to the album.");
                             found_set = true;
                             setID = set.PhotosetId;
-                            // If adding to an existing set fails, this is only written to the
-                            // console. The photo stays uploaded.
+                            // If adding to an existing set fails, this is logged. The photo stays
+                            // uploaded.
                             try
                             {
                                 Service.PhotosetsAddPhoto(setID, photoID);
@@ -318,6 +325,9 @@ namespace Migratr.PhotoServices
                                 Console.WriteLine("DEBUG: SID: {0}", setID);
                                 Console.WriteLine("Messege: " + e.Message);
                                 Console.WriteLine("StackTr: " + e.StackTrace);
+                                errorlog += "\n-------------\n";
+                                errorlog += e.Message + "\n";
+                                errorlog += e.StackTrace + "\n";
 
                             }
                             break;

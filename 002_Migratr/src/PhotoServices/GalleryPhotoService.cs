@@ -229,7 +229,8 @@ namespace Migratr.PhotoServices
 
             for (int i = 1; i <= count; i++)
             {
-                albums.Add(albumList["album.title." + i], albumList["album.name." + i]);
+                // Of two albums with the same title, the last listed takes the uploads.
+                albums[albumList["album.title." + i]] = albumList["album.name." + i];
 
                 if (albumList["album.parent." + i].Equals("0"))
                 {

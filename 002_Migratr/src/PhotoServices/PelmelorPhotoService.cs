@@ -90,9 +90,8 @@ namespace Migratr.PhotoServices
             foreach (Pelmelor.PelmelorAlbum curAlbum in albums.Values)
             {
                 System.Console.WriteLine("\t{0}:", curAlbum.albumName);
-                // Add throws on a duplicate key, so two server albums with the same name abort the
-                // export here.
-                albume.Add(curAlbum.albumName, curAlbum);
+                // Of two server albums with the same name, the last listed takes the uploads.
+                albume[curAlbum.albumName] = curAlbum;
                 foreach (Pelmelor.PelmelorPhoto curPhoto in curAlbum.photos)
                 {
                     Console.WriteLine("\t\t{0}", curPhoto.Filename);
@@ -131,18 +130,30 @@ namespace Migratr.PhotoServices
 
                     }
 
-                    // Checked again because creation may have failed; the upload is skipped
-                    // quietly rather than queued as pending.
+                    // Checked again because creation may have failed; the upload is then skipped
+                    // and the photo queued as pending.
                     if (albume.ContainsKey(curAlbum))
                     {
                         //upload the current photo to current album
                         String cAlbumID = albume[curAlbum].albumID;
                         String cSectionID = albume[curAlbum].sectionID;
 
-                        // Failures here are not caught, so one failed upload ends the whole export
-                        // before the pending data is closed.
-                        Connection.Image_newImage(cAlbumID, cSectionID, p.filename, p.description);
+                        // A failed upload queues the photo as pending and is logged, and the export
+                        // goes on.
+                        try
+                        {
+                            if (!Connection.Image_newImage(cAlbumID, cSectionID, p.filename, p.description))
+                                addPhotoToPending(p);
+                        }
+                        catch (Exception e)
+                        {
+                            addPhotoToPending(p);
+                            errorlog += "\n-------------\n";
+                            errorlog += e.Message + "\n";
+                            errorlog += e.StackTrace + "\n";
+                        }
                     }
+                    else addPhotoToPending(p);
                 }
 
             }

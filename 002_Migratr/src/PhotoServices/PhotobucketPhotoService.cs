@@ -113,7 +113,7 @@ namespace Migratr.PhotoServices
                     // maps to "My_Trip".
                     String useAlbumName = albumName.Replace(' ', '_');
                     // If creation throws or returns an unnamed album, the name stays unknown and
-                    // the photo is not uploaded to that album.
+                    // the photo is not uploaded to that album but queued as pending.
                     if (!albums.ContainsKey(useAlbumName))
                     {
                         Console.WriteLine(Connection.UserLoggedOn);
@@ -130,20 +130,34 @@ namespace Migratr.PhotoServices
                         catch (PhotobucketException err1)
                         {
                             Console.WriteLine(err1.StackTrace);
+                            errorlog += "\n-------------\n";
+                            errorlog += err1.Message + "\n";
+                            errorlog += err1.StackTrace + "\n";
                         }
                     }
-                    // Upload errors here are not caught, so one failure ends the export. Nothing
-                    // in this loop adds to the pending list.
+                    // A failed upload queues the photo as pending and is logged, and the export
+                    // goes on.
                     if (albums.ContainsKey(useAlbumName))
                     {
                         Album currentAlbum = albums[useAlbumName];
 
-                        MediaItem newMedia;
-                        newMedia = PhotobucketNet.MediaItem.CreateFromFile(Connection.Username, p.filename, MediaType.Image);
-                        newMedia.Description = p.description;
-                        newMedia.Title = p.title;
-                        newMedia = Connection.UploadMediaItemToAlbum(newMedia, currentAlbum);
+                        try
+                        {
+                            MediaItem newMedia;
+                            newMedia = PhotobucketNet.MediaItem.CreateFromFile(Connection.Username, p.filename, MediaType.Image);
+                            newMedia.Description = p.description;
+                            newMedia.Title = p.title;
+                            newMedia = Connection.UploadMediaItemToAlbum(newMedia, currentAlbum);
+                        }
+                        catch (Exception e)
+                        {
+                            addPhotoToPending(p);
+                            errorlog += "\n-------------\n";
+                            errorlog += e.Message + "\n";
+                            errorlog += e.StackTrace + "\n";
+                        }
                     }
+                    else addPhotoToPending(p);
                 }
             }
             closePendingData();

@@ -77,8 +77,8 @@ namespace Migratr.PhotoServices
             int count = 0;
             DispatchUploadUpdate(count, sz, "");
             // Existing albums are indexed by title. If the listing fails, the index stays empty
-            // and every title is created again. Two albums with the same title make Add throw,
-            // which ends the listing early.
+            // and every title is created again. Of two albums with the same title, the last
+            // listed takes the uploads.
             var albumsByName = new Dictionary<String, PicasaAlbum>();
             PicasaAlbumCollection albums;
             try
@@ -88,7 +88,7 @@ namespace Migratr.PhotoServices
                 {
                     String title = albums[key].Title;
                     Console.WriteLine("Album: " + title);
-                    albumsByName.Add(title, albums[key]);
+                    albumsByName[title] = albums[key];
                 }
             }catch{ }
 
@@ -108,16 +108,15 @@ namespace Migratr.PhotoServices
                 foreach (String albumTitle in p.Albums)
                 {
                     String key = albumTitle;
-                    if (!albumsByName.ContainsKey(key))
-                    {
-                        // Album creation sits outside the try, so a failure here ends the whole
-                        // export.
-                        album = Connection.CreateAlbum(key);
-                        albumsByName[key] = album;
-                    }
-                    album = albumsByName[key];
                     try
                     {
+                        // A failed album creation is handled as a failed upload.
+                        if (!albumsByName.ContainsKey(key))
+                        {
+                            album = Connection.CreateAlbum(key);
+                            albumsByName[key] = album;
+                        }
+                        album = albumsByName[key];
                         // The picture name is the title plus the local file's extension. For
                         // example, "Beach" with "123.jpg" gives "Beach.jpg".
                         PicasaPicture picture = album.UploadPicture(p.filename, p.title + System.IO.Path.GetExtension(p.filename), p.description);

@@ -82,9 +82,9 @@ namespace Migratr.PhotoServices
             DispatchUploadUpdate(stepper, count, "");
 
             Category[] cats = Connection.GetCategories();
-            // Throws when the account has no categories; otherwise the first category is the
-            // fallback if creating or finding "Imported" fails.
-            Category cat = cats[0];
+            // The first category, if the account has any, is the fallback if creating or finding
+            // "Imported" fails.
+            Category cat = cats.Length > 0 ? cats[0] : null;
             try
             {
                 // Creation is tried first; if it throws, the category is assumed to exist and is
@@ -112,9 +112,8 @@ namespace Migratr.PhotoServices
 
                 foreach (Album curAlbum in albums)
                 {
-                    // A duplicate album title throws, and the empty catch then leaves albumD
-                    // partly filled, so later photos may create a second album of that name.
-                    albumD.Add(curAlbum.Title, curAlbum);
+                    // Of two albums with the same title, the last listed takes the uploads.
+                    albumD[curAlbum.Title] = curAlbum;
                 }
             }
             catch
@@ -141,13 +140,22 @@ namespace Migratr.PhotoServices
                     else
                     {
 
-                        // Album creation is outside any try, so a failure here ends the export
-                        // before errors are written or pending data is closed.
-                        Album alb = Connection.CreateAlbum(a, cat);
-                        ala.Add(alb);
-                        // Keyed by the returned title; if the service changes the title, the next
-                        // photo asking for a misses and creates the album again.
-                        albumD.Add(alb.Title, alb);
+                        // A failed album creation queues the photo as pending and is logged.
+                        try
+                        {
+                            Album alb = Connection.CreateAlbum(a, cat);
+                            ala.Add(alb);
+                            // Keyed by the returned title; if the service changes the title, the next
+                            // photo asking for a misses and creates the album again.
+                            albumD.Add(alb.Title, alb);
+                        }
+                        catch (Exception e)
+                        {
+                            addPhotoToPending(p);
+                            errorlog += "\n-------------\n";
+                            errorlog += e.Message + "\n";
+                            errorlog += e.StackTrace + "\n";
+                        }
                     }
                 }
 
@@ -244,9 +252,9 @@ namespace Migratr.PhotoServices
 
                             DispatchDownloadUpdate(cn, tn, tempInfo.FileName);
 
-                            // Keywords are split on spaces and commas, so "a, b" gives "a", "" and
-                            // "b", and empty tags are kept.
-                            string[] split = tempInfo.Keywords.Split(" ,".ToCharArray());
+                            // Keywords are split on spaces and commas, so "a, b" gives "a" and "b";
+                            // empty pieces are dropped.
+                            string[] split = tempInfo.Keywords.Split(" ,".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                             foreach (string curTag in split)
                             {
                                 p.Tags.Add(curTag);

@@ -309,9 +309,9 @@ namespace Migratr.PhotoServices
             request.ContentType = getMime(photo.filename);
             request.ContentLength = new FileInfo(photo.filename).Length;
 
-            BinaryReader reader = new BinaryReader(new FileStream(photo.filename, FileMode.Open));
-
             Stream output = request.GetRequestStream();
+
+            BinaryReader reader = new BinaryReader(new FileStream(photo.filename, FileMode.Open));
             
             try
             {
@@ -344,14 +344,14 @@ namespace Migratr.PhotoServices
 
             try
             {
-                WebResponse response = request.GetResponse();
+                using (WebResponse response = request.GetResponse())
+                using (TextReader textRead = new StreamReader(response.GetResponseStream()))
+                {
+                    // The response body is taken as the new photo's id.
+                    string pid = textRead.ReadToEnd();
 
-                TextReader textRead = new StreamReader(response.GetResponseStream());
-
-                // The response body is taken as the new photo's id.
-                string pid = textRead.ReadToEnd();
-
-                return pid;
+                    return pid;
+                }
 
             }
             catch (Exception exc)

@@ -44,8 +44,6 @@ class Service(Base):
         if login is None:
             return self.fail(3, "invalid session")
         mine = lambda table: [(k, v) for k, v in table.items() if v["owner"] == login]
-        if not mine(self.categories):  # every account comes with the category Other
-            self.categories[self.next_id()] = {"Name": "Other", "owner": login}
         if method == "smugmug.categories.get":
             return self.rsp("<Categories>%s</Categories>" % "".join(
                 "<Category%s/>" % attrs(id=k, Name=c["Name"]) for k, c in mine(self.categories)))
