@@ -419,6 +419,8 @@ namespace Migratr
 		private void ExportChooseButton_Click(object sender, EventArgs e)
 		{
 			filePath = getFilePath();
+			if (filePath == null)
+				return;
 			
 			// Clearing first means choosing a folder again replaces the tree instead of appending
 			// a second copy.
