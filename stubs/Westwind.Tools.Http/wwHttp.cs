@@ -1,5 +1,5 @@
 // Stand-in for Westwind.Tools.Http.wwHttp, outside code that no registry serves: only the
-// members that 001_Pix2Gallery2's Gallery2Interface calls, written from those calls, doing real
+// members that Pix2Gallery2's Gallery2Interface calls, written from those calls, doing real
 // HTTP through HttpWebRequest.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 """Stand-in for a Gallery2 install (host gallery.photohost.test) answering main.php in the
-remote protocol as 001_Pix2Gallery2's Gallery2Interface speaks and parses it: a "#__GR2PROTO__"
+remote protocol as Pix2Gallery2's Gallery2Interface speaks and parses it: a "#__GR2PROTO__"
 line, then name=value lines. A session cookie comes with login, with an auth_token that later
 calls carry. Each account sees the root album and its own albums. Items download from
 main.php?g2_view=core.DownloadItem&g2_itemId=<id>.

@@ -189,11 +189,10 @@ namespace Pix2Gallery2
 				htp.AddPostImageFile("g2_userfile", filePath);
 				htp.AddPostKey("g2_form[caption]", pictureCaption);
 				htp.AddPostKey("g2_form[force_filename]", newFileName);
-				// The object cast forces a reference null check instead of the string operator.
 				// Summary and description are only sent when they are non-empty.
-				if ((object)pictureSummary != null && pictureSummary != "")
+				if (pictureSummary != null && pictureSummary != "")
 					htp.AddPostKey("g2_form[extrafield.Summary]", pictureSummary);
-				if ((object)pictureDescription != null && pictureDescription != "")
+				if (pictureDescription != null && pictureDescription != "")
 					htp.AddPostKey("g2_form[extrafield.Description]", pictureDescription);
 				if (PostRequestData_wwHttp(htp) && nvColl["status"] == "0") return true;
 				return false;
@@ -214,9 +213,7 @@ namespace Pix2Gallery2
 				SetPostHeader(htp);
 				htp.AddPostKey("g2_form[cmd]", "fetch-album-images");
 				htp.AddPostKey("g2_form[set_albumName]", albumName);
-				bool posted = PostRequestData_wwHttp(htp);
-				bool hasKeys = nvColl.HasKeys();
-				if (posted && hasKeys) return nvColl;
+				if (PostRequestData_wwHttp(htp) && nvColl.HasKeys()) return nvColl;
 				return null;
 			}
 		#endregion
@@ -243,9 +240,9 @@ namespace Pix2Gallery2
 			htp.AddPostImageFile("g2_userfile", filePath);
 			htp.AddPostKey("g2_form[caption]", pictureCaption);
 			htp.AddPostKey("g2_form[force_filename]", newFileName);
-			if ((object)pictureSummary != null && pictureSummary != "")
+			if (pictureSummary != null && pictureSummary != "")
 				htp.AddPostKey("g2_form[extrafield.Summary]", pictureSummary);
-			if ((object)pictureDescription != null && pictureDescription != "")
+			if (pictureDescription != null && pictureDescription != "")
 				htp.AddPostKey("g2_form[extrafield.Description]", pictureDescription);
 			// uploadChunk is the size of bytes uploaded per write
 			if (PostRequestData_wwHttpEvents(htp, uploadChunk, useProgessForm) && nvColl["status"] == "0") return true;
@@ -259,7 +256,7 @@ namespace Pix2Gallery2
 			if (workingArea.IsEmpty) return;
 
 			// Location of the new top-left corner
-			Point location = default(Point);
+			Point location = new Point();
 			// The size of the new window
 			Size size = form.Size;
 
