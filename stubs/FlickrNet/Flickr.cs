@@ -1,5 +1,5 @@
 // Stand-in for FlickrNet, outside code that no registry serves: only the types and members that
-// 002_Migratr's FlickrBasedPhotoService and TTHQPhotoService call, written from those calls. It
+// Migratr's FlickrBasedPhotoService and TTHQPhotoService call, written from those calls. It
 // speaks the services' REST API (signed calls, rsp documents) and their upload over HTTP.
 using System;
 using System.Collections.Generic;

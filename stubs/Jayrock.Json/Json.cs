@@ -1,4 +1,4 @@
-// Stand-in for Jayrock.Json, outside code that no registry serves: only what 002_Migratr's
+// Stand-in for Jayrock.Json, outside code that no registry serves: only what Migratr's
 // AolPhotoService calls, written from those calls. The parsing is handed to Newtonsoft.Json.
 using System;
 using System.Collections;

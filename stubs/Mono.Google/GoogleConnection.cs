@@ -1,4 +1,4 @@
-// Stand-in for Mono.Google, outside code that no registry serves: only what 002_Migratr's
+// Stand-in for Mono.Google, outside code that no registry serves: only what Migratr's
 // PicasaPhotoService calls, written from those calls. Signs in through ClientLogin over https
 // and sends later requests with the token it got.
 using System;

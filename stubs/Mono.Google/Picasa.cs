@@ -1,4 +1,4 @@
-// Stand-in for Mono.Google.Picasa, outside code that no registry serves: only what 002_Migratr's
+// Stand-in for Mono.Google.Picasa, outside code that no registry serves: only what Migratr's
 // PicasaPhotoService calls, written from those calls. It reads and writes the Picasa Web Albums
 // data API's Atom feeds through a signed-in GoogleConnection.
 using System;

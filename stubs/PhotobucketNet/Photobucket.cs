@@ -1,5 +1,5 @@
 // Stand-in for PhotobucketNet, outside code that no registry serves: only the types and members
-// that 002_Migratr's PhotobucketPhotoService calls, written from those calls. It speaks the
+// that Migratr's PhotobucketPhotoService calls, written from those calls. It speaks the
 // service's REST API over HTTP, each call signed with HMAC-SHA1 in the OAuth 1.0 way.
 using System;
 using System.Collections.Generic;

@@ -68,9 +68,9 @@ namespace Migratr.PhotoServices
         {
             try
             {
-                Auth Auth = Service.AuthGetToken(tempFrob);
-                Service.AuthToken = Auth.Token;
-                User = Auth.User;
+                Auth auth = Service.AuthGetToken(tempFrob);
+                Service.AuthToken = auth.Token;
+                User = auth.User;
                 return true;
             }
             catch
@@ -141,8 +141,6 @@ namespace Migratr.PhotoServices
                 searchOptions.Page = page;
                 c.AddRange(Service.PhotosSearch(searchOptions).PhotoCollection);
             }
-
-            int sz = c.Count;
 
             try
             {

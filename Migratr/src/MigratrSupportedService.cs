@@ -1,5 +1,3 @@
-using System;
-
 namespace Migratr
 {
     /// <summary>
@@ -23,19 +21,4 @@ namespace Migratr
         Photobucket,
         Facebook
     }
-
-
-    namespace DAL {
-    /// <summary>
-    /// Values are single bits so that levels can be combined, for example Friends | Family gives 6.
-    /// </summary>
-    [Flags]
-    public enum PrivacyLevel
-    {
-        Public = 1,
-        Friends = 2,
-        Family = 4,
-        Private = 8
-    }
-}
 }

@@ -171,7 +171,7 @@ namespace Migratr
 			{
 				destinationType = MigratrSupportedService.PicasaWeb;
 			}
-			else if(ZenfolioExportButton.Checked)
+			else if(ZenfolioExportRadio.Checked)
 			{
 				destinationType = MigratrSupportedService.Zenfolio;
 			}
@@ -316,14 +316,14 @@ namespace Migratr
 		}
 
 		private delegate void UpdateDownloadProgressCallback(int currPhoto, int totalPhotos, string currPhotoName);
-		public delegate void UpdateUploadProgessCallback(int currPhoto, int totalPhotos, string currPhotoName);
+		public delegate void UpdateUploadProgressCallback(int currPhoto, int totalPhotos, string currPhotoName);
 
 		public void UpdateUploadProgress(ProgressUpdateEventArgs pue)
 		{
 			// Runs on the worker thread that raised the event. Invoke marshals the call onto the
 			// UI thread and blocks the worker until the controls are updated. The delegate binds
 			// to the private (int, int, string) overload, not back to this method.
-			this.Invoke( new UpdateDownloadProgressCallback( UpdateUploadProgress), new object[]{pue.CurrPhoto, pue.TotalPhotos, pue.FileName});
+			this.Invoke( new UpdateUploadProgressCallback( UpdateUploadProgress), new object[]{pue.CurrPhoto, pue.TotalPhotos, pue.FileName});
 		}
 
 		public void UpdateDownloadProgress(ProgressUpdateEventArgs pue)
@@ -363,12 +363,9 @@ namespace Migratr
 
 		private void populateExportListView(List<PhotoData> importedPhotos)
 		{
-			ListViewItem toAdd = new ListViewItem();
-
 			HashSet<String> albumNames = new HashSet<String>();
-			foreach(PhotoData pd in importedPhotos)
+			foreach(PhotoData photo in importedPhotos)
 			{
-				PhotoData photo = pd;
 				foreach(string album in photo.Albums)
 				{
 					albumNames.Add(album);
@@ -383,9 +380,8 @@ namespace Migratr
 				var albumPhotos = from aPhoto in importedPhotos
 					where aPhoto.Albums.Contains(album)
 						select aPhoto;
-				foreach(PhotoData pd in albumPhotos)
+				foreach(PhotoData photo in albumPhotos)
 				{
-					PhotoData photo = pd;
 					TreeNode photoToAdd = albumToAdd.Nodes.Add(photo.filename);
 					if (photo.pending)
 					{
@@ -401,9 +397,8 @@ namespace Migratr
 			var noAlbumPhotos = from aPhoto in importedPhotos
 			where aPhoto.Albums.Count==0
 				select aPhoto;
-				foreach(PhotoData pd in noAlbumPhotos)
+				foreach(PhotoData photo in noAlbumPhotos)
 				{
-					PhotoData photo = pd;
 					TreeNode photoToAdd = miscToAdd.Nodes.Add(photo.filename);
 					if (photo.pending)
 					{

@@ -35,11 +35,11 @@ namespace Migratr
 			this.FlickrImportRadio = new System.Windows.Forms.RadioButton();
 			this.ZooomrImportRadio = new System.Windows.Forms.RadioButton();
 			this.TTImportRadio = new System.Windows.Forms.RadioButton();
-			this.FlickrStartAuthButton = new System.Windows.Forms.Button();
+			this.SourceStartAuthButton = new System.Windows.Forms.Button();
 			this.label1 = new System.Windows.Forms.Label();
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.Step3Label = new System.Windows.Forms.Label();
-			this.FlickrAuthButton = new System.Windows.Forms.Button();
+			this.SourceAuthButton = new System.Windows.Forms.Button();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.ContinueButton = new System.Windows.Forms.Button();
 			this.CurrentDownloadLabel = new System.Windows.Forms.Label();
@@ -51,17 +51,17 @@ namespace Migratr
 			this.PhotobucketExportRadio = new System.Windows.Forms.RadioButton();
 			this.PelmelorExportRadio = new System.Windows.Forms.RadioButton();
 			this.Gallery2ExportRadio = new System.Windows.Forms.RadioButton();
-			this.ZenfolioExportButton = new System.Windows.Forms.RadioButton();
+			this.ZenfolioExportRadio = new System.Windows.Forms.RadioButton();
 			this.SmugMugExportRadio = new System.Windows.Forms.RadioButton();
 			this.TTExportRadio = new System.Windows.Forms.RadioButton();
 			this.PicasaExportRadio = new System.Windows.Forms.RadioButton();
 			this.ZooomrExportRadio = new System.Windows.Forms.RadioButton();
 			this.FlickrExportRadio = new System.Windows.Forms.RadioButton();
-			this.ZooomrStartAuthButton = new System.Windows.Forms.Button();
+			this.DestinationStartAuthButton = new System.Windows.Forms.Button();
 			this.label2 = new System.Windows.Forms.Label();
 			this.tabPage5 = new System.Windows.Forms.TabPage();
 			this.Step4Label = new System.Windows.Forms.Label();
-			this.ZooomrAuthButton = new System.Windows.Forms.Button();
+			this.DestinationAuthButton = new System.Windows.Forms.Button();
 			this.tabPage6 = new System.Windows.Forms.TabPage();
 			this.exportSplitContainer = new System.Windows.Forms.SplitContainer();
 			this.ExportChooseButton = new System.Windows.Forms.Button();
@@ -167,7 +167,7 @@ namespace Migratr
 			// tabPage1
 			// 
 			this.tabPage1.Controls.Add(this.ImportServiceGroupBox);
-			this.tabPage1.Controls.Add(this.FlickrStartAuthButton);
+			this.tabPage1.Controls.Add(this.SourceStartAuthButton);
 			this.tabPage1.Controls.Add(this.label1);
 			this.tabPage1.Location = new System.Drawing.Point(4, 22);
 			this.tabPage1.Name = "tabPage1";
@@ -287,15 +287,15 @@ namespace Migratr
 			this.TTImportRadio.Text = "23HQ";
 			this.TTImportRadio.UseVisualStyleBackColor = true;
 			// 
-			// FlickrStartAuthButton
+			// SourceStartAuthButton
 			// 
-			this.FlickrStartAuthButton.Location = new System.Drawing.Point(82, 347);
-			this.FlickrStartAuthButton.Name = "FlickrStartAuthButton";
-			this.FlickrStartAuthButton.Size = new System.Drawing.Size(112, 32);
-			this.FlickrStartAuthButton.TabIndex = 14;
-			this.FlickrStartAuthButton.Text = "Authenticate";
-			this.FlickrStartAuthButton.UseVisualStyleBackColor = true;
-			this.FlickrStartAuthButton.Click += new System.EventHandler(this.SourceStartAuthButton_Click);
+			this.SourceStartAuthButton.Location = new System.Drawing.Point(82, 347);
+			this.SourceStartAuthButton.Name = "SourceStartAuthButton";
+			this.SourceStartAuthButton.Size = new System.Drawing.Size(112, 32);
+			this.SourceStartAuthButton.TabIndex = 14;
+			this.SourceStartAuthButton.Text = "Authenticate";
+			this.SourceStartAuthButton.UseVisualStyleBackColor = true;
+			this.SourceStartAuthButton.Click += new System.EventHandler(this.SourceStartAuthButton_Click);
 			// 
 			// label1
 			// 
@@ -309,7 +309,7 @@ namespace Migratr
 			// tabPage2
 			// 
 			this.tabPage2.Controls.Add(this.Step3Label);
-			this.tabPage2.Controls.Add(this.FlickrAuthButton);
+			this.tabPage2.Controls.Add(this.SourceAuthButton);
 			this.tabPage2.Location = new System.Drawing.Point(4, 22);
 			this.tabPage2.Name = "tabPage2";
 			this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -327,15 +327,15 @@ namespace Migratr
 			this.Step3Label.Text = "Now that you've gone to the web page and verified that Migratr is allowed to access your account, click here to finish up authentication.";
 			this.Step3Label.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// FlickrAuthButton
+			// SourceAuthButton
 			// 
-			this.FlickrAuthButton.Location = new System.Drawing.Point(143, 247);
-			this.FlickrAuthButton.Name = "FlickrAuthButton";
-			this.FlickrAuthButton.Size = new System.Drawing.Size(112, 46);
-			this.FlickrAuthButton.TabIndex = 15;
-			this.FlickrAuthButton.Text = "Finish Authentication";
-			this.FlickrAuthButton.UseVisualStyleBackColor = true;
-			this.FlickrAuthButton.Click += new System.EventHandler(this.SourceAuthButton_Click);
+			this.SourceAuthButton.Location = new System.Drawing.Point(143, 247);
+			this.SourceAuthButton.Name = "SourceAuthButton";
+			this.SourceAuthButton.Size = new System.Drawing.Size(112, 46);
+			this.SourceAuthButton.TabIndex = 15;
+			this.SourceAuthButton.Text = "Finish Authentication";
+			this.SourceAuthButton.UseVisualStyleBackColor = true;
+			this.SourceAuthButton.Click += new System.EventHandler(this.SourceAuthButton_Click);
 			// 
 			// tabPage3
 			// 
@@ -400,7 +400,7 @@ namespace Migratr
 			// tabPage4
 			// 
 			this.tabPage4.Controls.Add(this.groupBox2);
-			this.tabPage4.Controls.Add(this.ZooomrStartAuthButton);
+			this.tabPage4.Controls.Add(this.DestinationStartAuthButton);
 			this.tabPage4.Controls.Add(this.label2);
 			this.tabPage4.Location = new System.Drawing.Point(4, 22);
 			this.tabPage4.Name = "tabPage4";
@@ -415,7 +415,7 @@ namespace Migratr
 			this.groupBox2.Controls.Add(this.PhotobucketExportRadio);
 			this.groupBox2.Controls.Add(this.PelmelorExportRadio);
 			this.groupBox2.Controls.Add(this.Gallery2ExportRadio);
-			this.groupBox2.Controls.Add(this.ZenfolioExportButton);
+			this.groupBox2.Controls.Add(this.ZenfolioExportRadio);
 			this.groupBox2.Controls.Add(this.SmugMugExportRadio);
 			this.groupBox2.Controls.Add(this.TTExportRadio);
 			this.groupBox2.Controls.Add(this.PicasaExportRadio);
@@ -458,15 +458,15 @@ namespace Migratr
 			this.Gallery2ExportRadio.Text = "Gallery2";
 			this.Gallery2ExportRadio.UseVisualStyleBackColor = true;
 			// 
-			// ZenfolioExportButton
+			// ZenfolioExportRadio
 			// 
-			this.ZenfolioExportButton.AutoSize = true;
-			this.ZenfolioExportButton.Location = new System.Drawing.Point(129, 73);
-			this.ZenfolioExportButton.Name = "ZenfolioExportButton";
-			this.ZenfolioExportButton.Size = new System.Drawing.Size(63, 17);
-			this.ZenfolioExportButton.TabIndex = 23;
-			this.ZenfolioExportButton.Text = "Zenfolio";
-			this.ZenfolioExportButton.UseVisualStyleBackColor = true;
+			this.ZenfolioExportRadio.AutoSize = true;
+			this.ZenfolioExportRadio.Location = new System.Drawing.Point(129, 73);
+			this.ZenfolioExportRadio.Name = "ZenfolioExportRadio";
+			this.ZenfolioExportRadio.Size = new System.Drawing.Size(63, 17);
+			this.ZenfolioExportRadio.TabIndex = 23;
+			this.ZenfolioExportRadio.Text = "Zenfolio";
+			this.ZenfolioExportRadio.UseVisualStyleBackColor = true;
 			// 
 			// SmugMugExportRadio
 			// 
@@ -520,15 +520,15 @@ namespace Migratr
 			this.FlickrExportRadio.Text = "Flickr";
 			this.FlickrExportRadio.UseVisualStyleBackColor = true;
 			// 
-			// ZooomrStartAuthButton
+			// DestinationStartAuthButton
 			// 
-			this.ZooomrStartAuthButton.Location = new System.Drawing.Point(78, 346);
-			this.ZooomrStartAuthButton.Name = "ZooomrStartAuthButton";
-			this.ZooomrStartAuthButton.Size = new System.Drawing.Size(112, 33);
-			this.ZooomrStartAuthButton.TabIndex = 15;
-			this.ZooomrStartAuthButton.Text = "Authenticate";
-			this.ZooomrStartAuthButton.UseVisualStyleBackColor = true;
-			this.ZooomrStartAuthButton.Click += new System.EventHandler(this.DestinationStartAuthButton_Click);
+			this.DestinationStartAuthButton.Location = new System.Drawing.Point(78, 346);
+			this.DestinationStartAuthButton.Name = "DestinationStartAuthButton";
+			this.DestinationStartAuthButton.Size = new System.Drawing.Size(112, 33);
+			this.DestinationStartAuthButton.TabIndex = 15;
+			this.DestinationStartAuthButton.Text = "Authenticate";
+			this.DestinationStartAuthButton.UseVisualStyleBackColor = true;
+			this.DestinationStartAuthButton.Click += new System.EventHandler(this.DestinationStartAuthButton_Click);
 			// 
 			// label2
 			// 
@@ -542,7 +542,7 @@ namespace Migratr
 			// tabPage5
 			// 
 			this.tabPage5.Controls.Add(this.Step4Label);
-			this.tabPage5.Controls.Add(this.ZooomrAuthButton);
+			this.tabPage5.Controls.Add(this.DestinationAuthButton);
 			this.tabPage5.Location = new System.Drawing.Point(4, 22);
 			this.tabPage5.Name = "tabPage5";
 			this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
@@ -560,15 +560,15 @@ namespace Migratr
 			this.Step4Label.Text = "Now that you've gone to the web page (you have, right?) and told them it's okay for Migratr to access your account, click below to finish up authentication.";
 			this.Step4Label.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// ZooomrAuthButton
+			// DestinationAuthButton
 			// 
-			this.ZooomrAuthButton.Location = new System.Drawing.Point(143, 127);
-			this.ZooomrAuthButton.Name = "ZooomrAuthButton";
-			this.ZooomrAuthButton.Size = new System.Drawing.Size(112, 46);
-			this.ZooomrAuthButton.TabIndex = 16;
-			this.ZooomrAuthButton.Text = "Finish Authentication";
-			this.ZooomrAuthButton.UseVisualStyleBackColor = true;
-			this.ZooomrAuthButton.Click += new System.EventHandler(this.DestinationAuthButton_Click);
+			this.DestinationAuthButton.Location = new System.Drawing.Point(143, 127);
+			this.DestinationAuthButton.Name = "DestinationAuthButton";
+			this.DestinationAuthButton.Size = new System.Drawing.Size(112, 46);
+			this.DestinationAuthButton.TabIndex = 16;
+			this.DestinationAuthButton.Text = "Finish Authentication";
+			this.DestinationAuthButton.UseVisualStyleBackColor = true;
+			this.DestinationAuthButton.Click += new System.EventHandler(this.DestinationAuthButton_Click);
 			// 
 			// tabPage6
 			// 
@@ -701,20 +701,20 @@ namespace Migratr
 		private System.Windows.Forms.ToolStripLabel TSLabel4;
 		private System.Windows.Forms.ToolStripLabel TSLabel5;
 		private System.Windows.Forms.ToolStripLabel TSLabel6;
-		private System.Windows.Forms.Button FlickrStartAuthButton;
+		private System.Windows.Forms.Button SourceStartAuthButton;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label Step3Label;
-		private System.Windows.Forms.Button FlickrAuthButton;
+		private System.Windows.Forms.Button SourceAuthButton;
 		private System.Windows.Forms.TabPage tabPage3;
 		private System.Windows.Forms.TabPage tabPage4;
 		private System.Windows.Forms.TabPage tabPage5;
 		private System.Windows.Forms.TabPage tabPage6;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Button ImportButton;
-		private System.Windows.Forms.Button ZooomrStartAuthButton;
+		private System.Windows.Forms.Button DestinationStartAuthButton;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label Step4Label;
-		private System.Windows.Forms.Button ZooomrAuthButton;
+		private System.Windows.Forms.Button DestinationAuthButton;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Button ExportButton;
 		private System.Windows.Forms.Label CurrentDownloadLabel;
@@ -735,7 +735,7 @@ namespace Migratr
 		private System.Windows.Forms.RadioButton PicasaImportRadio;
 		private System.Windows.Forms.RadioButton PicasaExportRadio;
 		private System.Windows.Forms.RadioButton ZenfolioImportRadio;
-		private System.Windows.Forms.RadioButton ZenfolioExportButton;
+		private System.Windows.Forms.RadioButton ZenfolioExportRadio;
 		private System.Windows.Forms.RadioButton Gallery2ImportRadio;
 		private System.Windows.Forms.RadioButton Gallery2ExportRadio;
 		private System.Windows.Forms.RadioButton PelmelorImportRadio;

@@ -1,3 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Xml.Serialization;
+using Migratr.Helpers;
+using Migratr.PhotoServices;
+
 namespace Migratr
 {
 	public enum AuthStyle
@@ -16,18 +25,6 @@ namespace Migratr
 		string Password { get; set;}
 		string URL { get; set; }
 	}
-}
-
-namespace Migratr
-{
-	using System;
-	using System.Collections.Generic;
-	using System.Diagnostics;
-	using System.IO;
-	using System.Text;
-	using System.Xml.Serialization;
-	using Migratr.Helpers;
-	using Migratr.PhotoServices;
 
 	/// <summary>
 	/// Base of every service: sign-in, import into a folder and export from it. The folder holds
