@@ -37,7 +37,7 @@ namespace APIWrapper
 			XmlDocument doc = MakeWebRequest(url);
 			// read the session id from the response
 			XmlNodeList nl = doc.GetElementsByTagName("session_id");
-			return (string)nl[0].Attributes["session_id"].Value;
+			return nl[0].Attributes["session_id"].Value;
 		}
 		
 		public static void AuthenticateOwner(string api_key, string session_id, string username, string password)
