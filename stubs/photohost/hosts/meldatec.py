@@ -1,4 +1,4 @@
-"""Stand-in for the Meldatec API host (www.meldatec.com) that 004_Pelmelor's PelmelorConnection speaks.
+"""Stand-in for the Meldatec API host (www.meldatec.com) that Pelmelor's PelmelorConnection speaks.
 
 GET /api/?api_key=..&method=..&..&sig=md5(query before sig + private key); NewImage is a POST whose
 body is the file's bytes followed by CRLF. Sign-in answers a session cookie and uid; later calls

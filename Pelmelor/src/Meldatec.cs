@@ -64,10 +64,10 @@ namespace Pelmelor
                 return false;
             }
             
-            string Cookie = doc.SelectSingleNode("//session").SelectNodes("//session")[0].Attributes["cookie"].Value;
+            string cookie = doc.SelectSingleNode("//session").Attributes["cookie"].Value;
             uid = doc.SelectSingleNode("//session").Attributes["uid"].Value;
             
-            myCookie = GetCookie(Cookie);
+            myCookie = GetCookie(cookie);
             return true;
         }
 
