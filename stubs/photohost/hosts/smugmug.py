@@ -1,4 +1,4 @@
-"""Stand-in for SmugMug's hosts as 005_MonoSmugMug speaks to them: the REST endpoint
+"""Stand-in for SmugMug's hosts as Mono.SmugMug speaks to them: the REST endpoint
 api.smugmug.com/hack/rest/1.2.0/ (method, APIKey and parameters in the query, an rsp document
 back), uploads by PUT to upload.smugmug.com with X-Smug-* headers, and each image's files at
 photos.smugmug.com.
