@@ -56,7 +56,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// service fault arrives in invokeArgs.Error instead of being thrown here.
     /// </summary>
     private void OnPhotos_AddSlideshowToCartOperationCompleted(object arg) {
-        // When cu is null the completion is dropped, so the result and any error of this call are
+        // When Photos_AddSlideshowToCartCompleted is null the completion is dropped, so the result and any error of this call are
         // not reported anywhere.
         if ((this.Photos_AddSlideshowToCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -116,7 +116,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnPhotos_GetCartOperationCompleted(object arg) {
-        // When cv is null the completion, including any error, is silently discarded.
+        // When Photos_GetCartCompleted is null the completion, including any error, is silently discarded.
         if ((this.Photos_GetCartCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Photos_GetCartCompleted(this, new Photos_GetCartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -169,7 +169,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_GetProfilesOperationCompleted(object arg) {
-        // When cw is null the completion is discarded.
+        // When Profile_GetProfilesCompleted is null the completion is discarded.
         if ((this.Profile_GetProfilesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Profile_GetProfilesCompleted(this, new Profile_GetProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -227,7 +227,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_EditProfileOperationCompleted(object arg) {
-        // When cx is null the completion is discarded.
+        // When Profile_EditProfileCompleted is null the completion is discarded.
         if ((this.Profile_EditProfileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Profile_EditProfileCompleted(this, new Profile_EditProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -279,7 +279,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_GetMemberBlockOperationCompleted(object arg) {
-        // When cy is null the completion is discarded.
+        // When Profile_GetMemberBlockCompleted is null the completion is discarded.
         if ((this.Profile_GetMemberBlockCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Profile_GetMemberBlockCompleted(this, new Profile_GetMemberBlockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -330,7 +330,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_EditMemberBlockOperationCompleted(object arg) {
-        // When cz is null the completion is discarded.
+        // When Profile_EditMemberBlockCompleted is null the completion is discarded.
         if ((this.Profile_EditMemberBlockCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // A plain AsyncCompletedEventArgs is used because a void operation has no Results to
@@ -383,7 +383,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_GetMemberIDOperationCompleted(object arg) {
-        // When da is null the completion is discarded.
+        // When Profile_GetMemberIDCompleted is null the completion is discarded.
         if ((this.Profile_GetMemberIDCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Profile_GetMemberIDCompleted(this, new Profile_GetMemberIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -432,7 +432,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnProfile_GetUsernameOperationCompleted(object arg) {
-        // When db is null the completion is discarded.
+        // When Profile_GetUsernameCompleted is null the completion is discarded.
         if ((this.Profile_GetUsernameCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Profile_GetUsernameCompleted(this, new Profile_GetUsernameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -488,7 +488,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnRating_GetRatingOperationCompleted(object arg) {
-        // When dc is null the completion is discarded.
+        // When Rating_GetRatingCompleted is null the completion is discarded.
         if ((this.Rating_GetRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Rating_GetRatingCompleted(this, new Rating_GetRatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -544,7 +544,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnRating_AddMemberRatingOperationCompleted(object arg) {
-        // When dd is null the completion is discarded.
+        // When Rating_AddMemberRatingCompleted is null the completion is discarded.
         if ((this.Rating_AddMemberRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // This is a void operation, so there are no Results and only the base completion args
@@ -599,7 +599,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnRating_AddAnonymousRatingOperationCompleted(object arg) {
-        // When de is null the completion is discarded.
+        // When Rating_AddAnonymousRatingCompleted is null the completion is discarded.
         if ((this.Rating_AddAnonymousRatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Void operation: only Error, Cancelled and UserState are reported.

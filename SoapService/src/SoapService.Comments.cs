@@ -30,7 +30,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_GetCommentsOperationCompleted(object arg) {
-        // When y is null the finished call's results, error and cancel flag are dropped, and
+        // When Comments_GetCommentsCompleted is null the finished call's results, error and cancel flag are dropped, and
         // nothing else observes them.
         if ((this.Comments_GetCommentsCompleted != null)) {
             // InvokeAsync always posts an InvokeCompletedEventArgs to this callback, so the cast
@@ -115,7 +115,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_GetAllCommentsOperationCompleted(object arg) {
-        // When z is null the completion is silently discarded.
+        // When Comments_GetAllCommentsCompleted is null the completion is silently discarded.
         if ((this.Comments_GetAllCommentsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Comments_GetAllCommentsCompleted(this, new Comments_GetAllCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -173,7 +173,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_AddMemberCommentOperationCompleted(object arg) {
-        // When aa is null the outcome of the add, including any fault, is discarded.
+        // When Comments_AddMemberCommentCompleted is null the outcome of the add, including any fault, is discarded.
         if ((this.Comments_AddMemberCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Comments_AddMemberCommentCompleted(this, new Comments_AddMemberCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -239,7 +239,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_AddAnonymousCommentOperationCompleted(object arg) {
-        // When ab is null the result of the anonymous add is never observed.
+        // When Comments_AddAnonymousCommentCompleted is null the result of the anonymous add is never observed.
         if ((this.Comments_AddAnonymousCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Comments_AddAnonymousCommentCompleted(this, new Comments_AddAnonymousCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -293,7 +293,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_DeleteCommentOperationCompleted(object arg) {
-        // When ac is null a failed delete goes unnoticed.
+        // When Comments_DeleteCommentCompleted is null a failed delete goes unnoticed.
         if ((this.Comments_DeleteCommentCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // No Results are passed on, since the delete returns nothing. The plain
@@ -341,7 +341,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_AcceptCommentsForDisplayOperationCompleted(object arg) {
-        // When ad is null the outcome of the accept call is dropped.
+        // When Comments_AcceptCommentsForDisplayCompleted is null the outcome of the accept call is dropped.
         if ((this.Comments_AcceptCommentsForDisplayCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Comments_AcceptCommentsForDisplayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -387,7 +387,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnComments_RejectCommentsForDisplayOperationCompleted(object arg) {
-        // When ae is null the outcome of the reject call is dropped.
+        // When Comments_RejectCommentsForDisplayCompleted is null the outcome of the reject call is dropped.
         if ((this.Comments_RejectCommentsForDisplayCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Comments_RejectCommentsForDisplayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -427,7 +427,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnCommon_GetPrivacyOptionsOperationCompleted(object arg) {
-        // When af is null the privacy options fetched by the async call are lost.
+        // When Common_GetPrivacyOptionsCompleted is null the privacy options fetched by the async call are lost.
         if ((this.Common_GetPrivacyOptionsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Common_GetPrivacyOptionsCompleted(this, new Common_GetPrivacyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -470,7 +470,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTest_EchoOperationCompleted(object arg) {
-        // When ag is null the echo result is dropped.
+        // When Test_EchoCompleted is null the echo result is dropped.
         if ((this.Test_EchoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Test_EchoCompleted(this, new Test_EchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -516,7 +516,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTest_SecureEchoOperationCompleted(object arg) {
-        // When ah is null the result of the secure echo is dropped.
+        // When Test_SecureEchoCompleted is null the result of the secure echo is dropped.
         if ((this.Test_SecureEchoCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Test_SecureEchoCompleted(this, new Test_SecureEchoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -559,7 +559,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnTest_ErrorOperationCompleted(object arg) {
-        // When ai is null any error reported by the async call is discarded without notice.
+        // When Test_ErrorCompleted is null any error reported by the async call is discarded without notice.
         if ((this.Test_ErrorCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.Test_ErrorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

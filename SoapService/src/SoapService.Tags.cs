@@ -10,7 +10,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.GetTags", RequestElementName = @"Tags.GetTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.GetTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetTags", RequestElementName="Tags.GetTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetTagsResult")]
     public System.Xml.XmlNode Tags_GetTags(string Signature, string AuthKey, int ObjectTypeID, int ObjectID, int FilterType) {
         object[] results = this.Invoke("Tags_GetTags", new object[] {
@@ -64,7 +64,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.DeleteTags", RequestElementName = @"Tags.DeleteTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.DeleteTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.DeleteTags", RequestElementName="Tags.DeleteTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.DeleteTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void Tags_DeleteTags(string Signature, string AuthKey, int ObjectTypeID, int ObjectID, int[] TagIDArray) {
         this.Invoke("Tags_DeleteTags", new object[] {
                     Signature,
@@ -115,7 +115,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.EditTags", RequestElementName = @"Tags.EditTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.EditTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.EditTags", RequestElementName="Tags.EditTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.EditTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.EditTagsResult")]
     public System.Xml.XmlNode Tags_EditTags(string Signature, string AuthKey, int ObjectTypeID, int ObjectID, int[] TagIDList, string[] TagList) {
         object[] results = this.Invoke("Tags_EditTags", new object[] {
@@ -172,7 +172,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.SaveTags", RequestElementName = @"Tags.SaveTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.SaveTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.SaveTags", RequestElementName="Tags.SaveTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.SaveTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.SaveTagsResult")]
     public System.Xml.XmlNode Tags_SaveTags(string Signature, string AuthKey, int ObjectTypeID, int ObjectID, string[] TagList) {
         object[] results = this.Invoke("Tags_SaveTags", new object[] {
@@ -226,7 +226,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.DeleteAllObjectTags", RequestElementName = @"Tags.DeleteAllObjectTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.DeleteAllObjectTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.DeleteAllObjectTags", RequestElementName="Tags.DeleteAllObjectTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.DeleteAllObjectTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void Tags_DeleteAllObjectTags(string Signature, string AuthKey, int ObjectTypeID, int ObjectID) {
         this.Invoke("Tags_DeleteAllObjectTags", new object[] {
                     Signature,
@@ -274,7 +274,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.DeleteAllObjectTypeTags", RequestElementName = @"Tags.DeleteAllObjectTypeTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.DeleteAllObjectTypeTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.DeleteAllObjectTypeTags", RequestElementName="Tags.DeleteAllObjectTypeTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.DeleteAllObjectTypeTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void Tags_DeleteAllObjectTypeTags(string Signature, string AuthKey, int ObjectTypeID) {
         this.Invoke("Tags_DeleteAllObjectTypeTags", new object[] {
                     Signature,
@@ -319,7 +319,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.GetTagUsage", RequestElementName = @"Tags.GetTagUsage", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.GetTagUsageResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetTagUsage", RequestElementName="Tags.GetTagUsage", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetTagUsageResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetTagUsageResult")]
     public System.Xml.XmlNode Tags_GetTagUsage(string Signature, string AuthKey, string[] TagArray, int Hours) {
         object[] results = this.Invoke("Tags_GetTagUsage", new object[] {
@@ -370,7 +370,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.GetActiveTags", RequestElementName = @"Tags.GetActiveTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.GetActiveTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetActiveTags", RequestElementName="Tags.GetActiveTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetActiveTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetActiveTagsResult")]
     public System.Xml.XmlNode Tags_GetActiveTags(string Signature, string AuthKey, int OwnerMemberID, int Hours, int MaxResults, int SortOrder, int Subdivisions) {
         object[] results = this.Invoke("Tags_GetActiveTags", new object[] {
@@ -430,7 +430,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.GetPopularTags", RequestElementName = @"Tags.GetPopularTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.GetPopularTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetPopularTags", RequestElementName="Tags.GetPopularTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetPopularTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetPopularTagsResult")]
     public System.Xml.XmlNode Tags_GetPopularTags(string Signature, string AuthKey, int OwnerMemberID, int Hours, int MaxResults, int SortOrder, int Subdivisions) {
         object[] results = this.Invoke("Tags_GetPopularTags", new object[] {
@@ -490,7 +490,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute(@"http://api.faces.com/rev2/soap/Tags.GetPopularSearchTags", RequestElementName = @"Tags.GetPopularSearchTags", RequestNamespace = @"http://api.faces.com/rev2/soap/", ResponseElementName = @"Tags.GetPopularSearchTagsResponse", ResponseNamespace = @"http://api.faces.com/rev2/soap/", Use = System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.@Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetPopularSearchTags", RequestElementName="Tags.GetPopularSearchTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetPopularSearchTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetPopularSearchTagsResult")]
     public System.Xml.XmlNode Tags_GetPopularSearchTags(string Signature, string AuthKey, int Hours, int MaxResults, int SortOrder, int Subdivisions) {
         object[] results = this.Invoke("Tags_GetPopularSearchTags", new object[] {

@@ -26,7 +26,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetFirstPageOperationCompleted(object arg) {
-        // The completion is delivered only when ek is set at the moment the call finishes.
+        // The completion is delivered only when GeoSearch_GetFirstPageCompleted is set at the moment the call finishes.
         // Otherwise the result is dropped, and so is any Error or cancellation it carried, with
         // nothing thrown.
         if ((this.GeoSearch_GetFirstPageCompleted != null)) {
@@ -103,7 +103,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetOtherPageOperationCompleted(object arg) {
-        // When el is null the completion is discarded, along with any error.
+        // When GeoSearch_GetOtherPageCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetOtherPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetOtherPageCompleted(this, new GeoSearch_GetOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -164,7 +164,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetProximityFirstPageOperationCompleted(object arg) {
-        // When em is null the completion is discarded, along with any error.
+        // When GeoSearch_GetProximityFirstPageCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetProximityFirstPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetProximityFirstPageCompleted(this, new GeoSearch_GetProximityFirstPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -231,7 +231,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetProximityOtherPageOperationCompleted(object arg) {
-        // When en is null the completion is discarded, along with any error.
+        // When GeoSearch_GetProximityOtherPageCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetProximityOtherPageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetProximityOtherPageCompleted(this, new GeoSearch_GetProximityOtherPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -290,7 +290,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetSearchResultDetailOperationCompleted(object arg) {
-        // When eo is null the completion is discarded, along with any error.
+        // When GeoSearch_GetSearchResultDetailCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetSearchResultDetailCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetSearchResultDetailCompleted(this, new GeoSearch_GetSearchResultDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -348,7 +348,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetDistanceBetweenPointsOperationCompleted(object arg) {
-        // When ep is null the completion is discarded, along with any error.
+        // When GeoSearch_GetDistanceBetweenPointsCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetDistanceBetweenPointsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetDistanceBetweenPointsCompleted(this, new GeoSearch_GetDistanceBetweenPointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -403,7 +403,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoSearch_GetClosestPlaceOperationCompleted(object arg) {
-        // When eq is null the completion is discarded, along with any error.
+        // When GeoSearch_GetClosestPlaceCompleted is null the completion is discarded, along with any error.
         if ((this.GeoSearch_GetClosestPlaceCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoSearch_GetClosestPlaceCompleted(this, new GeoSearch_GetClosestPlaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -470,7 +470,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoTag_SetPhotoGeoTagOperationCompleted(object arg) {
-        // When er is null the completion is discarded, along with any error.
+        // When GeoTag_SetPhotoGeoTagCompleted is null the completion is discarded, along with any error.
         if ((this.GeoTag_SetPhotoGeoTagCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoTag_SetPhotoGeoTagCompleted(this, new GeoTag_SetPhotoGeoTagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -559,7 +559,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnGeoTag_SetPhotoGeoTagAndOriginOperationCompleted(object arg) {
-        // When es is null the completion is discarded, along with any error.
+        // When GeoTag_SetPhotoGeoTagAndOriginCompleted is null the completion is discarded, along with any error.
         if ((this.GeoTag_SetPhotoGeoTagAndOriginCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.GeoTag_SetPhotoGeoTagAndOriginCompleted(this, new GeoTag_SetPhotoGeoTagAndOriginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

@@ -11,7 +11,7 @@
     public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// The same pattern as the other completion methods. Nothing is raised when dq is null.
+        /// The same pattern as the other completion methods. Nothing is raised when Tags_GetPopularSearchTagsCompleted is null.
         /// </summary>
         private void OnTags_GetPopularSearchTagsOperationCompleted(object arg) {
             if ((this.Tags_GetPopularSearchTagsCompleted != null)) {
@@ -25,7 +25,7 @@
         /// including the capitalisation of "ReLated". The server dispatches on them, so changing
         /// the spelling here breaks the call.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tags.GetReLatedTags", RequestElementName="Tags.GetReLatedTags", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tags.GetReLatedTagsResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tags.GetReLatedTags", RequestElementName="Tags.GetReLatedTags", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tags.GetReLatedTagsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tags.GetReLatedTagsResult")]
         public System.Xml.XmlNode Tags_GetReLatedTags(string Signature, string AuthKey, string[] TagArray, int MaxResults) {
             // Invoke finds the attribute metadata through the name of the calling method, so this
@@ -87,7 +87,7 @@
         }
         
         /// <summary>
-        /// When dr is null the completion is dropped, including any error. A failed asynchronous
+        /// When Tags_GetReLatedTagsCompleted is null the completion is dropped, including any error. A failed asynchronous
         /// call then goes unnoticed.
         /// </summary>
         private void OnTags_GetReLatedTagsOperationCompleted(object arg) {
@@ -103,7 +103,7 @@
         /// The SOAP action and element names must stay in step with the service contract. The
         /// wrapped, literal style sends each parameter as a child element of the request element.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.GetTunefeeds", RequestElementName="Tunefeed.GetTunefeeds", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.GetTunefeedsResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.GetTunefeeds", RequestElementName="Tunefeed.GetTunefeeds", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.GetTunefeedsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.GetTunefeedsResult")]
         public System.Xml.XmlNode Tunefeed_GetTunefeeds(string Signature, string AuthKey, int MemberID, bool ShowFirstSong) {
             // The string must equal this method's name, because Invoke reads the SOAP attributes
@@ -150,7 +150,7 @@
         }
         
         private void OnTunefeed_GetTunefeedsOperationCompleted(object arg) {
-            // Without a handler in ds, the result and any error are discarded.
+            // Without a handler in Tunefeed_GetTunefeedsCompleted, the result and any error are discarded.
             if ((this.Tunefeed_GetTunefeedsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Tunefeed_GetTunefeedsCompleted(this, new Tunefeed_GetTunefeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -161,7 +161,7 @@
         /// TunefeedID goes over the wire as an int element. Any value, including zero or a negative
         /// one, is sent unchecked and left to the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.GetDetails", RequestElementName="Tunefeed.GetDetails", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.GetDetailsResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.GetDetails", RequestElementName="Tunefeed.GetDetails", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.GetDetailsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.GetDetailsResult")]
         public System.Xml.XmlNode Tunefeed_GetDetails(string Signature, string AuthKey, int TunefeedID) {
             // The order of the three values must match the declared parameters. They are
@@ -200,7 +200,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when dt is null.
+        /// Nothing is raised when Tunefeed_GetDetailsCompleted is null.
         /// </summary>
         private void OnTunefeed_GetDetailsOperationCompleted(object arg) {
             if ((this.Tunefeed_GetDetailsCompleted != null)) {
@@ -214,7 +214,7 @@
         /// changing this signature, the argument arrays here and in the Begin and Async forms, and
         /// the service contract together.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.CreateTunefeed", RequestElementName="Tunefeed.CreateTunefeed", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.CreateTunefeedResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.CreateTunefeed", RequestElementName="Tunefeed.CreateTunefeed", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.CreateTunefeedResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.CreateTunefeedResult")]
         public int Tunefeed_CreateTunefeed(string Signature, string AuthKey, bool AllowComments, bool AllowTagging, bool AllowRatings, int PrivacyLevel, string Title, string Description, bool IsDefault) {
             // The argument array has nine entries that must line up one for one with the
@@ -276,7 +276,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when du is null. The created ID travels in the Results of the event
+        /// Nothing is raised when Tunefeed_CreateTunefeedCompleted is null. The created ID travels in the Results of the event
         /// args.
         /// </summary>
         private void OnTunefeed_CreateTunefeedOperationCompleted(object arg) {
@@ -290,7 +290,7 @@
         /// A shorter form of CreateTunefeed. Only the title and description are sent, and every
         /// other option is left to the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.CreateTunefeedWithDefaultOptions", RequestElementName="Tunefeed.CreateTunefeedWithDefaultOptions", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.CreateTunefeedWithDefaultOptionsResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.CreateTunefeedWithDefaultOptions", RequestElementName="Tunefeed.CreateTunefeedWithDefaultOptions", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.CreateTunefeedWithDefaultOptionsResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.CreateTunefeedWithDefaultOptionsResult")]
         public int Tunefeed_CreateTunefeedWithDefaultOptions(string Signature, string AuthKey, string Title, string Description) {
             object[] results = this.Invoke("Tunefeed_CreateTunefeedWithDefaultOptions", new object[] {
@@ -331,7 +331,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when dv is null.
+        /// Nothing is raised when Tunefeed_CreateTunefeedWithDefaultOptionsCompleted is null.
         /// </summary>
         private void OnTunefeed_CreateTunefeedWithDefaultOptionsOperationCompleted(object arg) {
             if ((this.Tunefeed_CreateTunefeedWithDefaultOptionsCompleted != null)) {
@@ -344,7 +344,7 @@
         /// There is no return attribute because the operation has no result. Invoke is still
         /// needed, since it throws on a SOAP fault.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.MapAudiosToTunefeed", RequestElementName="Tunefeed.MapAudiosToTunefeed", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.MapAudiosToTunefeedResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.MapAudiosToTunefeed", RequestElementName="Tunefeed.MapAudiosToTunefeed", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.MapAudiosToTunefeedResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Tunefeed_MapAudiosToTunefeed(string Signature, string AuthKey, int TunefeedID, int[] AudioIDs, bool UnmapAllExistingAudios) {
             // The returned array is ignored because a void operation has nothing to read. A null
             // AudioIDs is passed on to the serializer as it is.
@@ -405,7 +405,7 @@
         /// name RemoveAllExistingAudios. The two operations cannot share an argument layout by
         /// name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.AddAudiosToTunefeed", RequestElementName="Tunefeed.AddAudiosToTunefeed", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.AddAudiosToTunefeedResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.AddAudiosToTunefeed", RequestElementName="Tunefeed.AddAudiosToTunefeed", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.AddAudiosToTunefeedResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Tunefeed_AddAudiosToTunefeed(string Signature, string AuthKey, int TunefeedID, int[] AudioIDs, bool RemoveAllExistingAudios) {
             // The argument order must match the parameters, because serialization is positional.
             this.Invoke("Tunefeed_AddAudiosToTunefeed", new object[] {
@@ -449,7 +449,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when dx is null. Only Error reports a failure.
+        /// Nothing is raised when Tunefeed_AddAudiosToTunefeedCompleted is null. Only Error reports a failure.
         /// </summary>
         private void OnTunefeed_AddAudiosToTunefeedOperationCompleted(object arg) {
             if ((this.Tunefeed_AddAudiosToTunefeedCompleted != null)) {
@@ -462,7 +462,7 @@
         /// AudioListXml is sent as a string element, so its XML is escaped as text, not embedded as
         /// markup.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.AddAudioInfo", RequestElementName="Tunefeed.AddAudioInfo", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.AddAudioInfoResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.AddAudioInfo", RequestElementName="Tunefeed.AddAudioInfo", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.AddAudioInfoResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Tunefeed_AddAudioInfo(string Signature, string AuthKey, string AudioListXml) {
             this.Invoke("Tunefeed_AddAudioInfo", new object[] {
                         Signature,
@@ -496,7 +496,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when dy is null.
+        /// Nothing is raised when Tunefeed_AddAudioInfoCompleted is null.
         /// </summary>
         private void OnTunefeed_AddAudioInfoOperationCompleted(object arg) {
             if ((this.Tunefeed_AddAudioInfoCompleted != null)) {
@@ -509,7 +509,7 @@
         /// IdentityKey is a Guid value type. It is boxed into the argument array, and Guid.Empty is
         /// still sent as a value, not omitted.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.PlayStart", RequestElementName="Tunefeed.PlayStart", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.PlayStartResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.PlayStart", RequestElementName="Tunefeed.PlayStart", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.PlayStartResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.PlayStartResult")]
         public System.Xml.XmlNode Tunefeed_PlayStart(string Signature, string AuthKey, System.Guid IdentityKey, int TunefeedID) {
             // The order of IdentityKey and TunefeedID must follow the parameters.
@@ -550,7 +550,7 @@
         }
         
         /// <summary>
-        /// Nothing is raised when dz is null.
+        /// Nothing is raised when Tunefeed_PlayStartCompleted is null.
         /// </summary>
         private void OnTunefeed_PlayStartOperationCompleted(object arg) {
             if ((this.Tunefeed_PlayStartCompleted != null)) {
@@ -563,7 +563,7 @@
         /// LastTuneID and NextButtonClicked go out as separate elements in declaration order.
         /// Swapping the two Guids would send each under the other's element name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/rev2/soap/Tunefeed.PlayNext", RequestElementName="Tunefeed.PlayNext", RequestNamespace="http://service.example/rev2/soap/", ResponseElementName="Tunefeed.PlayNextResponse", ResponseNamespace="http://service.example/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.faces.com/rev2/soap/Tunefeed.PlayNext", RequestElementName="Tunefeed.PlayNext", RequestNamespace="http://api.faces.com/rev2/soap/", ResponseElementName="Tunefeed.PlayNextResponse", ResponseNamespace="http://api.faces.com/rev2/soap/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Tunefeed.PlayNextResult")]
         public System.Xml.XmlNode Tunefeed_PlayNext(string Signature, string AuthKey, System.Guid IdentityKey, System.Guid LastTuneID, bool NextButtonClicked) {
             // Five values are sent, and their positions must match the parameter list.

@@ -30,7 +30,7 @@
         
         /// <summary>
         /// This runs on the thread or synchronization context captured when InvokeAsync was called.
-        /// When ea is null, the completion is dropped, including any Error, so a failed call goes
+        /// When Tunefeed_PlayNextCompleted is null, the completion is dropped, including any Error, so a failed call goes
         /// unnoticed.
         /// </summary>
         private void OnTunefeed_PlayNextOperationCompleted(object arg) {
@@ -104,7 +104,7 @@
         
         /// <summary>
         /// The operation has no return value, so the plain AsyncCompletedEventArgs carries only
-        /// Error, Cancelled and UserState. Nothing is raised when eb is null.
+        /// Error, Cancelled and UserState. Nothing is raised when Tunefeed_PlayTuneCompleted is null.
         /// </summary>
         private void OnTunefeed_PlayTuneOperationCompleted(object arg) {
             if ((this.Tunefeed_PlayTuneCompleted != null)) {
@@ -156,7 +156,7 @@
         }
         
         private void OnTunefeed_MarkAsPlayedOperationCompleted(object arg) {
-            // When ec is null, completions, including failures, are silently ignored.
+            // When Tunefeed_MarkAsPlayedCompleted is null, completions, including failures, are silently ignored.
             if ((this.Tunefeed_MarkAsPlayedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Tunefeed_MarkAsPlayedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -203,7 +203,7 @@
         }
         
         private void OnTunefeed_MarkAsPlayedLongOperationCompleted(object arg) {
-            // When ed is null, the completion and any Error are dropped.
+            // When Tunefeed_MarkAsPlayedLongCompleted is null, the completion and any Error are dropped.
             if ((this.Tunefeed_MarkAsPlayedLongCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Tunefeed_MarkAsPlayedLongCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -267,7 +267,7 @@
         }
         
         private void OnWebCast_PlayStartOperationCompleted(object arg) {
-            // When ee is null, the XmlNode result and any error are lost.
+            // When WebCast_PlayStartCompleted is null, the XmlNode result and any error are lost.
             if ((this.WebCast_PlayStartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole, and the event args read the node from it. On error or
@@ -332,7 +332,7 @@
         }
         
         private void OnWebCast_GetAudioUrlOperationCompleted(object arg) {
-            // When ef is null, the completion is dropped.
+            // When WebCast_GetAudioUrlCompleted is null, the completion is dropped.
             if ((this.WebCast_GetAudioUrlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.WebCast_GetAudioUrlCompleted(this, new WebCast_GetAudioUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -404,7 +404,7 @@
         }
         
         private void OnWebCast_GetAudioUrlForBitrateOperationCompleted(object arg) {
-            // When eg is null, the completion and any error are lost.
+            // When WebCast_GetAudioUrlForBitrateCompleted is null, the completion and any error are lost.
             if ((this.WebCast_GetAudioUrlForBitrateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.WebCast_GetAudioUrlForBitrateCompleted(this, new WebCast_GetAudioUrlForBitrateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -462,7 +462,7 @@
         }
         
         private void OnWebCast_MarkAsPlayedOperationCompleted(object arg) {
-            // When eh is null, the returned Guid and any error are dropped.
+            // When WebCast_MarkAsPlayedCompleted is null, the returned Guid and any error are dropped.
             if ((this.WebCast_MarkAsPlayedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.WebCast_MarkAsPlayedCompleted(this, new WebCast_MarkAsPlayedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -508,7 +508,7 @@
         }
         
         private void OnWebCast_MarkAsPlayedLongOperationCompleted(object arg) {
-            // When ei is null, the completion is dropped.
+            // When WebCast_MarkAsPlayedLongCompleted is null, the completion is dropped.
             if ((this.WebCast_MarkAsPlayedLongCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.WebCast_MarkAsPlayedLongCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -554,7 +554,7 @@
         }
         
         private void OnWebCast_MarkNextButtonClickedOperationCompleted(object arg) {
-            // When ej is null, the completion and any error are dropped.
+            // When WebCast_MarkNextButtonClickedCompleted is null, the completion and any error are dropped.
             if ((this.WebCast_MarkNextButtonClickedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.WebCast_MarkNextButtonClickedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

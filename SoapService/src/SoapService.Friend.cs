@@ -34,7 +34,7 @@
         }
         
         /// <summary>
-        /// Runs on the context captured by InvokeAsync. When bd is null the outcome is dropped, and
+        /// Runs on the context captured by InvokeAsync. When Friend_RenameGroupCompleted is null the outcome is dropped, and
         /// that includes any error the call raised.
         /// </summary>
         private void OnFriend_RenameGroupOperationCompleted(object arg) {
@@ -97,7 +97,7 @@
         }
         
         /// <summary>
-        /// When be is null the outcome, including any error, is dropped.
+        /// When Friend_SetDefaultGroupCompleted is null the outcome, including any error, is dropped.
         /// </summary>
         private void OnFriend_SetDefaultGroupOperationCompleted(object arg) {
             if ((this.Friend_SetDefaultGroupCompleted != null)) {
@@ -150,7 +150,7 @@
         }
         
         /// <summary>
-        /// When bf is null the outcome is discarded, and errors with it.
+        /// When Friend_DeleteGroupCompleted is null the outcome is discarded, and errors with it.
         /// </summary>
         private void OnFriend_DeleteGroupOperationCompleted(object arg) {
             if ((this.Friend_DeleteGroupCompleted != null)) {
@@ -214,7 +214,7 @@
         }
         
         /// <summary>
-        /// When bg is null the outcome, including any error, is dropped.
+        /// When Friend_EditFriendCompleted is null the outcome, including any error, is dropped.
         /// </summary>
         private void OnFriend_EditFriendOperationCompleted(object arg) {
             if ((this.Friend_EditFriendCompleted != null)) {
@@ -271,7 +271,7 @@
         }
         
         /// <summary>
-        /// When bh is null the outcome is discarded.
+        /// When Friend_DeleteFriendsCompleted is null the outcome is discarded.
         /// </summary>
         private void OnFriend_DeleteFriendsOperationCompleted(object arg) {
             if ((this.Friend_DeleteFriendsCompleted != null)) {
@@ -328,7 +328,7 @@
         }
         
         /// <summary>
-        /// When bi is null the outcome is dropped.
+        /// When Friend_InviteFriendsCompleted is null the outcome is dropped.
         /// </summary>
         private void OnFriend_InviteFriendsOperationCompleted(object arg) {
             if ((this.Friend_InviteFriendsCompleted != null)) {
@@ -388,7 +388,7 @@
         }
         
         /// <summary>
-        /// When bj is null the outcome is dropped.
+        /// When Friend_InviteMembersCompleted is null the outcome is dropped.
         /// </summary>
         private void OnFriend_InviteMembersOperationCompleted(object arg) {
             if ((this.Friend_InviteMembersCompleted != null)) {
@@ -451,7 +451,7 @@
         }
         
         /// <summary>
-        /// When bk is null, both the result and any error are dropped.
+        /// When Friend_GetInvitationsCompleted is null, both the result and any error are dropped.
         /// </summary>
         private void OnFriend_GetInvitationsOperationCompleted(object arg) {
             if ((this.Friend_GetInvitationsCompleted != null)) {
@@ -510,7 +510,7 @@
         }
         
         /// <summary>
-        /// When bl is null the outcome is dropped.
+        /// When Friend_RespondToInvitationCompleted is null the outcome is dropped.
         /// </summary>
         private void OnFriend_RespondToInvitationOperationCompleted(object arg) {
             if ((this.Friend_RespondToInvitationCompleted != null)) {
@@ -567,7 +567,7 @@
         }
         
         /// <summary>
-        /// When bm is null the outcome is dropped.
+        /// When Friend_CancelSentInvitationCompleted is null the outcome is dropped.
         /// </summary>
         private void OnFriend_CancelSentInvitationOperationCompleted(object arg) {
             if ((this.Friend_CancelSentInvitationCompleted != null)) {
@@ -629,7 +629,7 @@
         }
         
         /// <summary>
-        /// When bn is null, both the result and any error are dropped.
+        /// When Friend_GetGreetingsCompleted is null, both the result and any error are dropped.
         /// </summary>
         private void OnFriend_GetGreetingsOperationCompleted(object arg) {
             if ((this.Friend_GetGreetingsCompleted != null)) {

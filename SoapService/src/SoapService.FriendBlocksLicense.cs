@@ -11,7 +11,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     /// <summary>
     /// Event-based start: the completion callback is created on the first call and then reused, so
     /// repeated calls with this method add no new delegate. Results come back through the handler
-    /// stored in bo, not as a return value.
+    /// stored in Friend_MarkGreetingsAsProcessedCompleted, not as a return value.
     /// </summary>
     public void Friend_MarkGreetingsAsProcessedAsync(string Signature, string AuthKey, int[] GreetingIDs, object userState) {
         // The null check leaves exactly one SendOrPostCallback per operation for the life of this
@@ -30,7 +30,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <summary>
-    /// Runs when InvokeAsync finishes. When no handler is stored in bo, the result, including any
+    /// Runs when InvokeAsync finishes. When no handler is stored in Friend_MarkGreetingsAsProcessedCompleted, the result, including any
     /// error, is dropped without notice.
     /// </summary>
     private void OnFriend_MarkGreetingsAsProcessedOperationCompleted(object arg) {
@@ -90,7 +90,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     
     /// <summary>
     /// Same pattern as the other event-based methods. Completion is reported through the handler
-    /// stored in bp.
+    /// stored in Friend_CancelSentGreetingsCompleted.
     /// </summary>
     public void Friend_CancelSentGreetingsAsync(string Signature, string AuthKey, int[] GreetingIDs, object userState) {
         if ((this.Friend_CancelSentGreetingsOperationCompleted == null)) {
@@ -103,7 +103,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     /// <summary>
-    /// Raises bp only when a handler is set. Otherwise the outcome of the call is lost.
+    /// Raises Friend_CancelSentGreetingsCompleted only when a handler is set. Otherwise the outcome of the call is lost.
     /// </summary>
     private void OnFriend_CancelSentGreetingsOperationCompleted(object arg) {
         if ((this.Friend_CancelSentGreetingsCompleted != null)) {
@@ -162,7 +162,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
         if ((this.Friend_GetBlockedMembersCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Friend_GetBlockedMembersCompletedEventArgs is built from the raw results array, so
-            // the handler in bq gets the result without a cast of its own.
+            // the handler in Friend_GetBlockedMembersCompleted gets the result without a cast of its own.
             this.Friend_GetBlockedMembersCompleted(this, new Friend_GetBlockedMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
@@ -511,8 +511,6 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnLicense_GetSupportedLicensesOperationCompleted(object arg) {
-        // The handler field for this operation is bz, not the next name after bx. Each completion
-        // method raises its own field, so the names need not follow in order.
         if ((this.License_GetSupportedLicensesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             this.License_GetSupportedLicensesCompleted(this, new License_GetSupportedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -553,7 +551,7 @@ public partial class SoapService : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnPhotos_DeletePhotosOperationCompleted(object arg) {
-        // The outcome of the deletion is only passed on when ca holds a handler. Otherwise even a
+        // The outcome of the deletion is only passed on when Photos_DeletePhotosCompleted holds a handler. Otherwise even a
         // failure goes unnoticed by the caller.
         if ((this.Photos_DeletePhotosCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
