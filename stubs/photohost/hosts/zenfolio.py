@@ -1,4 +1,4 @@
-"""Stand-in for the Zenfolio host (www.zenfolio.com) as 007_Zenfolio's ZfApi and ZenfolioClient
+"""Stand-in for the Zenfolio host (www.zenfolio.com) as Zenfolio's ZfApi and ZenfolioClient
 speak to it: SOAP 1.1 document/literal at /api/1.0/zfapi.asmx, sign-in by challenge (or plain),
 the token in X-Zenfolio-Token; uploads are POSTed to a gallery's UploadUrl (?filename=..., the
 body is the file, the reply the new photo's id), originals are served at their OriginalUrl.
