@@ -85,7 +85,6 @@ namespace Migratr.PhotoServices
             String resultJson = request.DownloadString(tmp);
             Console.WriteLine("Tag request result:\n" + resultJson);
             var x = (Jayrock.Json.JsonObject)Jayrock.Json.Conversion.JsonConvert.Import(resultJson);
-            x = (Jayrock.Json.JsonObject)Jayrock.Json.Conversion.JsonConvert.Import(resultJson);
             x = (Jayrock.Json.JsonObject)x["response"];
             Jayrock.Json.JsonObject data = (Jayrock.Json.JsonObject)x["data"];
             Jayrock.Json.JsonArray picArray = (Jayrock.Json.JsonArray)data["tags"];
@@ -129,7 +128,6 @@ namespace Migratr.PhotoServices
                 String resultJson = request.DownloadString(request2);
                 Console.WriteLine("Tag request result:\n" + resultJson);
                 var x = (Jayrock.Json.JsonObject)Jayrock.Json.Conversion.JsonConvert.Import(resultJson);
-                x = (Jayrock.Json.JsonObject)Jayrock.Json.Conversion.JsonConvert.Import(resultJson);
                 x = (Jayrock.Json.JsonObject)x["response"];
                 Jayrock.Json.JsonObject data = (Jayrock.Json.JsonObject)x["data"];
                 Jayrock.Json.JsonArray picarray = (Jayrock.Json.JsonArray)data["pictures"];

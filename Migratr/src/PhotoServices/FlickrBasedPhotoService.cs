@@ -234,7 +234,6 @@ namespace Migratr.PhotoServices
                 // One failure stops all remaining downloads. What was gathered so far is written
                 // out and the error is logged.
                 Console.WriteLine(e1.StackTrace);
-                Console.WriteLine(e1.StackTrace);
                 photosToXml(importedPhotos, filePath);
                 errorlog+="\n-------------\n";
                 errorlog += e1.Message + "\n";
